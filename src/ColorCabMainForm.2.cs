@@ -22,15 +22,6 @@ namespace ColorCab
 		private Bitmap wheelBmp = new Bitmap(280, 280);
 
 		// Settings
-		public enum ColorCabUIOptions
-		{
-			/// <summary>
-			/// Values are distinct bits so both options can be combined with |.
-			/// </summary>
-			NoCloseButton = 1,
-			NoSelectColor = 2
-		}
-
 		private ColorCabSettings crtSettings = new ColorCabSettings();
 
 		private bool pCancelPressed = true;

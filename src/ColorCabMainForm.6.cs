@@ -804,6 +804,16 @@ namespace ColorCab
             Clipboard_CSS(pSelectedColor, "background-color");
         }
 
+        private void copyAsCSSColorToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            Clipboard_CSS(pickedColor, "color");
+        }
+
+        private void copyAsCSSBackgroundcolorToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            Clipboard_CSS(pickedColor, "background-color");
+        }
+
         private void tmrGMessage_Tick(object sender, EventArgs e)
         {
             // One-shot timer: it stops itself after clearing, so each message is shown for a

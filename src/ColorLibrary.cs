@@ -34,6 +34,21 @@ namespace ColorCab
         public Int32 BriDescriptor { get; set; }
     }
 
+    /// <summary>
+    /// A value paired with its index, as GetIndexOfMax builds them.
+    /// </summary>
+    class k<TValue, TIndex>
+    {
+        public k(TValue value, TIndex index)
+        {
+            Value = value;
+            Index = index;
+        }
+
+        public TValue Value { get; private set; }
+        public TIndex Index { get; private set; }
+    }
+
     class ColorLibrary
     {
         protected SQLiteConnection sqliteConnection;
