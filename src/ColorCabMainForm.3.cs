@@ -509,7 +509,7 @@ public partial class ColorCabMainForm : Form
             if (crtSettings.PresetsSelectedIndex < dgPresets.Rows.Count)
             {
                 dgPresets.Rows[crtSettings.PresetsSelectedIndex].Selected = true;
-                dgPresets.Rows[crtSettings.PresetsSelectedIndex].Cells[0].Selected = true;
+                dgPresets.CurrentCell = dgPresets.Rows[crtSettings.PresetsSelectedIndex].Cells[0];
             }
             else
             {

@@ -1484,7 +1484,7 @@ namespace ColorCab
             // 
             // columnHeader1
             // 
-            this.columnHeader1.Width = 150;
+            this.columnHeader1.Width = 140;
             // 
             // imageList1
             // 

@@ -418,9 +418,10 @@ namespace ColorCab
 
         private void dgPresets_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            // RowEnter also fires while the grid is being filled at startup; contextPresetsColor
-            // is set only after that.
-            if (!startup)
+            // RowEnter also fires while the grid is being filled, at startup and when another
+            // list is bound, before the row's cells hold values; contextPresetsColor is set only
+            // from a row that has its colour.
+            if (!startup && dgPresets.Rows[e.RowIndex].Cells[2].Value != null)
             {
                 contextPresetsColor = ColorTranslator.FromHtml(dgPresets.Rows[e.RowIndex].Cells[2].Value.ToString());
             }
