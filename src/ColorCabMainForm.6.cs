@@ -157,8 +157,11 @@ namespace ColorCab
             }
 
 
-            // Update color columns
-            dgCrtScheme.Rows[e.RowIndex].Cells[2].Value = ColorTranslator.ToHtml(Color.FromArgb(hue, sat, bri));
+            // Update color columns. The hex cell is written only when it changes, because writing
+            // a cell repaints its row and would start this handler again without end.
+            string hex = ColorTranslator.ToHtml(Color.FromArgb(hue, sat, bri));
+            if (!hex.Equals(dgCrtScheme.Rows[e.RowIndex].Cells[2].Value))
+                dgCrtScheme.Rows[e.RowIndex].Cells[2].Value = hex;
             // The swatch column's back color follows the row's color, so unselected rows also show
             // it.
             dgCrtScheme.Rows[e.RowIndex].Cells[0].Style.BackColor = c;
