@@ -176,8 +176,8 @@ namespace ColorCab
 
 		private void GetSettings()
 		{
-			// If the settings file is missing, nothing is read and the selected colour and tab
-			// keep their designer defaults.
+			// If the settings file is missing, nothing is read and the settings keep their
+			// defaults; a picker bitmap is still shown.
 			if (File.Exists(this.crtSettings.ConfigFile))
 			{
 				this.crtSettings.ReadSettings();
@@ -187,29 +187,29 @@ namespace ColorCab
 					this.pSelectedColor = this.crtSettings.StartupColor;
 				else
 					this.pSelectedColor = this.crtSettings.LastColor;
+			}
 
-				// When a picker bitmap was supplied, the saved tab is ignored and the image picker
-				// tab opens instead.
-				if (this._pickerBitmap == null)
+			// When a picker bitmap was supplied, the saved tab is ignored and the image picker
+			// tab opens instead.
+			if (this._pickerBitmap == null)
+			{
+				if (this.crtSettings.RestoreLastTab == "yes")
 				{
-					if (this.crtSettings.RestoreLastTab == "yes")
-					{
-						// LastTab 0 and out-of-range values both fall back to the first tab, so a
-						// stale index saved by a layout with more tabs cannot throw.
-						if (this.crtSettings.LastTab > 0 && this.crtSettings.LastTab < this.tabControlMain.TabCount)
-							this.tabControlMain.SelectedIndex = crtSettings.LastTab;
-						else
-							this.tabControlMain.SelectedIndex = 0;
-					}
+					// LastTab 0 and out-of-range values both fall back to the first tab, so a
+					// stale index saved by a layout with more tabs cannot throw.
+					if (this.crtSettings.LastTab > 0 && this.crtSettings.LastTab < this.tabControlMain.TabCount)
+						this.tabControlMain.SelectedIndex = crtSettings.LastTab;
 					else
 						this.tabControlMain.SelectedIndex = 0;
 				}
 				else
-				{
-					ImagePickerTools.SetTheBitmap(this._pickerBitmap);
-					ResizeImageHolder();
-					ShowImagePickerTab();
-				}
+					this.tabControlMain.SelectedIndex = 0;
+			}
+			else
+			{
+				ImagePickerTools.SetTheBitmap(this._pickerBitmap);
+				ResizeImageHolder();
+				ShowImagePickerTab();
 			}
 		}
 

@@ -3790,26 +3790,6 @@ namespace ColorCab
                 //Library panel list
                 listPresets.BackColor = ColorTranslator.FromHtml(crtSettings.SelectedColorSet.AppBackground);
                 listPresets.ForeColor = ColorTranslator.FromHtml(crtSettings.SelectedColorSet.ListText);
-
-                if (crtSettings.UseStartupColor == true)
-                {
-                    if (!HSBStartupColor)
-                    {
-                        pSelectedColor = crtSettings.StartupColor;
-                    }
-                    else
-                    {
-                        nuHUE.Value = (decimal)hsb_svH;
-                        nuSAT.Value = (decimal)hsb_svS * 100;
-                        nuBRI.Value = (decimal)hsb_svB * 100;
-                        ShowHueFromValues(true);
-                        ShowSBFromValues(true);
-                    }
-                }
-                else
-                {
-                    pSelectedColor = crtSettings.LastColor;
-                }
             }
             else
             {
@@ -3900,6 +3880,28 @@ namespace ColorCab
                 CenterToScreen();
                 pSelectedColor = defaultColor;
             }
+            // A start colour given by the caller wins, with or without a settings file; the last
+            // saved colour is used only when the file was read.
+            if (crtSettings.UseStartupColor == true)
+            {
+                if (!HSBStartupColor)
+                {
+                    pSelectedColor = crtSettings.StartupColor;
+                }
+                else
+                {
+                    nuHUE.Value = (decimal)hsb_svH;
+                    nuSAT.Value = (decimal)hsb_svS * 100;
+                    nuBRI.Value = (decimal)hsb_svB * 100;
+                    ShowHueFromValues(true);
+                    ShowSBFromValues(true);
+                }
+            }
+            else if (File.Exists(crtSettings.ConfigFile))
+            {
+                pSelectedColor = crtSettings.LastColor;
+            }
+
 
 
             toolStripMain.Cursor = Cursors.Hand;
