@@ -60,6 +60,39 @@ namespace ColorCab.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Answers the next file dialog that opens with the given file name, as a user would type
+        /// it and press Save or Open.
+        /// </summary>
+        public static void AnswerFileDialog(string fileName)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 200;
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms)
+                {
+                    ComboBox name = null;
+                    Button accept = null;
+                    foreach (Control c in dialog.Controls)
+                    {
+                        if (c.GetType() == typeof(ComboBox) && (name == null || c.Top < name.Top))
+                            name = (ComboBox)c;
+                        if (c is Button && (c.Text == "Save" || c.Text == "Open"))
+                            accept = (Button)c;
+                    }
+                    if (name != null && accept != null)
+                    {
+                        timer.Stop();
+                        name.Text = fileName;
+                        accept.PerformClick();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
+
         public void Dispose()
         {
             try { Directory.Delete(Folder, true); } catch (IOException) { }
