@@ -423,7 +423,10 @@ namespace ColorCab
 
         private void dpSelectedColor_MouseUp(object sender, MouseEventArgs e)
         {
-            cmenuBase.Show(dpSelectedColor, e.X, e.Y);
+            // Right button only: a menu opened by the first left click would take the second
+            // click of a double-click, which accepts the colour.
+            if (e.Button == MouseButtons.Right)
+                cmenuBase.Show(dpSelectedColor, e.X, e.Y);
         }
 
         private void setAsBackgroundToolStripMenuItem6_Click(object sender, EventArgs e)

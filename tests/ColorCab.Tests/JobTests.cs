@@ -48,6 +48,23 @@ namespace ColorCab.Tests
         }
 
         [Fact]
+        public void SampleDoubleClickAcceptsWhileRightClickOpensItsMenu()
+        {
+            ColorCabMainForm form = OpenWith(Color.FromArgb(10, 20, 30));
+            DrawingPanel sample = Get<DrawingPanel>(form, "dpSelectedColor");
+            Raise(sample, "OnMouseUp", Mouse(MouseButtons.Left, 5, 5));
+            Assert.False(Get<ContextMenuStrip>(form, "cmenuBase").Visible);
+            Raise(sample, "OnMouseUp", Mouse(MouseButtons.Right, 5, 5));
+            Assert.True(Get<ContextMenuStrip>(form, "cmenuBase").Visible);
+            Get<ContextMenuStrip>(form, "cmenuBase").Close();
+
+            Raise(sample, "OnMouseDoubleClick", Mouse(MouseButtons.Left, 5, 5));
+            Assert.False(form.CancelPressed);
+            Assert.True(form.IsDisposed || !form.Visible);
+            Assert.Equal(Color.FromArgb(10, 20, 30).ToArgb(), form.SelectedColor.ToArgb());
+        }
+
+        [Fact]
         public void MatchingComplementarySelectedAsBaseThenUndone()
         {
             ColorCabMainForm form = OpenWith(Color.FromArgb(255, 0, 0));
