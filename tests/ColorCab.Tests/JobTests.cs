@@ -185,6 +185,8 @@ namespace ColorCab.Tests
             Raise(holder, "OnMouseDown", Mouse(MouseButtons.Left, 4, 4));
             Click(form, "setAsBaseColorToolStripMenuItem");
             Assert.Equal(Color.FromArgb(12, 34, 56).ToArgb(), form.SelectedColor.ToArgb());
+            Raise(Get<Label>(form, "label52"), "OnClick", EventArgs.Empty);
+            Assert.Equal(new Size(0, 0), holder.Size);
             Raise(Get<Label>(form, "label49"), "OnClick", EventArgs.Empty);
             Assert.Equal(0, Get<TabControl>(form, "tabControlMain").SelectedIndex);
             form.Close();
