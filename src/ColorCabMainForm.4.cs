@@ -265,6 +265,9 @@ namespace ColorCab {
             foreach (string preset in PresetStrings) {
                 listPresets.Items.Add(preset, 0);
             }
+            // The list's window is made now, though its page may not show yet, so that the saved
+            // list is selected at start and its selection is read back on close.
+            IntPtr presetListHandle = listPresets.Handle;
         }
 
         private void SelectPreset() {

@@ -27,5 +27,27 @@ namespace ColorCab.Tests
             saved.ReadSettings();
             Assert.Equal(Color.White.ToArgb(), saved.LastColor.ToArgb());
         }
+
+        [Fact]
+        public void PresetListAndRowComeBackAndAreSavedAgain()
+        {
+            ColorCabSettings settings = new ColorCabSettings();
+            settings.ConfigFile = ConfigFile;
+            settings.ColorLibraryDatabase = LibraryFile;
+            settings.PresetsSelectedList = (int)Presets.Red;
+            settings.PresetsSelectedIndex = 5;
+            settings.WriteSettings();
+
+            ColorCabMainForm form = Open();
+            Assert.True(Get<ListView>(form, "listPresets").Items[(int)Presets.Red].Selected);
+            Assert.Equal(5, Get<DataGridView>(form, "dgPresets").CurrentRow.Index);
+            form.Close();
+
+            ColorCabSettings saved = new ColorCabSettings();
+            saved.ConfigFile = ConfigFile;
+            saved.ReadSettings();
+            Assert.Equal((int)Presets.Red, saved.PresetsSelectedList);
+            Assert.Equal(5, saved.PresetsSelectedIndex);
+        }
     }
 }
