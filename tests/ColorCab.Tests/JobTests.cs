@@ -20,12 +20,6 @@ namespace ColorCab.Tests
             return form;
         }
 
-        private static void Page(ColorCabMainForm form, string button)
-        {
-            Click(form, button);
-            Application.DoEvents();
-        }
-
         private static MouseEventArgs Mouse(MouseButtons button, int x, int y)
         {
             return new MouseEventArgs(button, 1, x, y, 0);
@@ -68,7 +62,7 @@ namespace ColorCab.Tests
         public void MatchingComplementarySelectedAsBaseThenUndone()
         {
             ColorCabMainForm form = OpenWith(Color.FromArgb(255, 0, 0));
-            Page(form, "toolStripButton2");
+            Click(form, "toolStripButton2");
             Raise(Get<DrawingPanel>(form, "dpMOpposite"), "OnMouseUp", Mouse(MouseButtons.Right, 5, 5));
             Click(form, "selectAsBaseColorToolStripMenuItem");
             Get<ContextMenuStrip>(form, "cmenuMatching1").Close();
@@ -84,7 +78,7 @@ namespace ColorCab.Tests
         public void VariationRowSelectedAndClosed()
         {
             ColorCabMainForm form = OpenWith(Color.FromArgb(200, 100, 50));
-            Page(form, "toolStripButton2");
+            Click(form, "toolStripButton2");
             Raise(Get<DrawingPanel>(form, "dpVComplementary"), "OnMouseUp", Mouse(MouseButtons.Right, 30, 5));
             Click(form, "selectRowAndCloseToolStripMenuItem");
 
@@ -97,7 +91,7 @@ namespace ColorCab.Tests
         public void PresetRowDoubleClickSetsBaseColour()
         {
             ColorCabMainForm form = Open();
-            Page(form, "toolStripButton4");
+            Click(form, "toolStripButton4");
             ListView lists = Get<ListView>(form, "listPresets");
             lists.Items[(int)Presets.Grays].Selected = true;
             Application.DoEvents();
@@ -122,7 +116,7 @@ namespace ColorCab.Tests
             Assert.Equal(1, colours.Rows.Count);
             Assert.Equal("(showing 1 of 1)", Get<Label>(form, "lblSchemeCount").Text);
 
-            Page(form, "toolStripButton3");
+            Click(form, "toolStripButton3");
             Raise(Get<Label>(form, "label34"), "OnClick", EventArgs.Empty);
             Get<ComboBox>(form, "cmbSearchHue").SelectedIndex = 5;
             Click(form, "button6");
@@ -138,7 +132,7 @@ namespace ColorCab.Tests
         public void MixResultBlackOverBlueBecomesBase()
         {
             ColorCabMainForm form = Open();
-            Page(form, "toolStripButton5");
+            Click(form, "toolStripButton5");
             Raise(Get<Label>(form, "label26"), "OnClick", EventArgs.Empty);
             Click(form, "button8");
 
@@ -153,7 +147,7 @@ namespace ColorCab.Tests
         public void WheelClickOnTheRedSectorSetsBase()
         {
             ColorCabMainForm form = Open();
-            Page(form, "toolStripButton6");
+            Click(form, "toolStripButton6");
             DrawingPanel wheel = Get<DrawingPanel>(form, "dpColorWheel");
             Raise(wheel, "OnMouseDown", Mouse(MouseButtons.Right, 230, 150));
             Raise(wheel, "OnMouseUp", Mouse(MouseButtons.Right, 230, 150));
