@@ -627,6 +627,11 @@ public partial class ColorCabMainForm : Form
 
             // The grid is refilled so the new row can be found by id and scrolled to.
             crtLibrary.FillGrid_Schemes(ref daSchemes, ref dtSchemes, ref dgSchemeList, crtSchemeFilter, crtSchemeOrder);
+            // A search that hides the new scheme is reset, so that the scheme is shown.
+            if (crtLibrary.GetIndexOfRowWithId(rowId, dtSchemes) < 0)
+            {
+                Scheme_SearchReset();
+            }
 
             //scroll to new scheme
             var rows = dtSchemes.AsEnumerable().Where(c => (c.Field<Int64>("id") == rowId));
@@ -813,7 +818,7 @@ public partial class ColorCabMainForm : Form
             int deletedRow = dgSchemeList.CurrentRow.Index;
 
             crtLibrary.DeleteScheme(crtSchemeId);
-            crtLibrary.FillGrid_Schemes(ref daSchemes, ref dtSchemes, ref dgSchemeList, crtSchemeFilter, crtSchemeOrder);
+            FillAndSetRowSchemes(deletedRow);
             SelectRowAfterDelete(dgSchemeList, deletedRow);
 
             // With no schemes left, the current scheme state is cleared so later adds create a new

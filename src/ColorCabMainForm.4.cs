@@ -33,7 +33,7 @@ namespace ColorCab {
         //
         private void RereadSchemeList() {
             int oldId = crtSchemeId;
-            crtLibrary.FillGrid_Schemes(ref daSchemes, ref dtSchemes, ref dgSchemeList, crtSchemeFilter, crtSchemeOrder);
+            FillAndSetRowSchemes(-1);
             if (oldId > 0) {
                 // The grid was just refilled, so the row position of the previously selected
                 // scheme id may have moved under the current filter or order; it is looked up
@@ -138,6 +138,14 @@ namespace ColorCab {
                 selectedLibraryRow = crtSettings.ColorLibrarySelectedSchemeGridRow;
             }
             FillAndSetRowSchemes(selectedLibraryRow);
+            // A library with no schemes has no current scheme, so the next add makes one in it.
+            if (dgSchemeList.Rows.Count == 0) {
+                crtSchemeId = 0;
+                crtSchemeName = "";
+                crtSchemeDescription = "";
+                lblSelectedScheme.Text = "";
+                crtLibrary.FillGrid_Colors(ref daCrtSchemeColors, ref dtCrtSchemeColors, ref dgCrtScheme, crtSchemeId);
+            }
         }
 
         private void SetPreferencesOnUI() {

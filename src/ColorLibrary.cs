@@ -391,14 +391,14 @@ namespace ColorCab
         /// </summary>
         /// <param name="id"></param>
         /// <param name="dt"></param>
-        /// <returns></returns>
+        /// <returns>the row's index, or -1 when no row of dt has that id</returns>
         public int GetIndexOfRowWithId(int id, DataTable dt)
         {
             var dtrows = dt.AsEnumerable();
             var row = dtrows.Where(c => c.Field<long>("id")== id);
            
             int currentRowIndex=0;
-            var myRow = row.First();
+            var myRow = row.FirstOrDefault();
 
             currentRowIndex = dt.Rows.IndexOf(myRow);
 
