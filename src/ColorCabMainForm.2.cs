@@ -248,7 +248,7 @@ namespace ColorCab
 
 		private void Clipboard_Hex(Color sourceColor)
 		{
-			string s = ColorTranslator.ToHtml(sourceColor);
+			string s = ColorTranslator.ToHtml(Color.FromArgb(sourceColor.ToArgb()));
 			// Pound sign removal is a user setting, so "#FF8000" becomes "FF8000".
 			if (!crtSettings.CopyHexValuesWithPound)
 				s = s.Replace("#", "");
@@ -257,7 +257,7 @@ namespace ColorCab
 
 		private void Clipboard_CSS(Color sourceColor, string attribute)
 		{
-			string s = ColorTranslator.ToHtml(sourceColor);
+			string s = ColorTranslator.ToHtml(Color.FromArgb(sourceColor.ToArgb()));
 			// Gives a CSS declaration such as "color:#FF8000;" when attribute is "color".
 			Clipboard.SetText(attribute + ":" + s + ";");
 		}

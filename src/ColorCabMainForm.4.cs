@@ -70,7 +70,7 @@ namespace ColorCab {
             double tH, tS, tB;
             ColorTools.ColorToHSV(schemeColor, out tH, out tS, out tB);
             lblEC_HSB.Text = "H = " + Math.Round(tH, 0) + "; S = " + Math.Round(tS, 2) + "; B = " + Math.Round(tB, 2) + ";";
-            lblEC_Hex.Text = "Hex: " + ColorTranslator.ToHtml(schemeColor);
+            lblEC_Hex.Text = "Hex: " + ColorTranslator.ToHtml(Color.FromArgb(schemeColor.ToArgb()));
             lblEC_RGB.Text = "R = " + schemeColor.R + "; G = " + schemeColor.G + "; B = " + schemeColor.B + ";";
 
             dpEC_Sample.Refresh();

@@ -42,6 +42,21 @@ namespace ColorCab.Tests
         }
 
         [Fact]
+        public void HexOfANamedColourTypedInIsCopiedAsHex()
+        {
+            ColorCabMainForm form = Open();
+            TextBox hex = Get<TextBox>(form, "txtHex");
+            hex.Focus();
+            hex.Text = "FF0000";
+            Assert.Equal(Color.FromArgb(255, 0, 0).ToArgb(), form.SelectedColor.ToArgb());
+            Click(form, "button1");
+            Assert.Equal("#FF0000", Clipboard.GetText());
+            Click(form, "copyAsCSSColorToolStripMenuItem1");
+            Assert.Equal("color:#FF0000;", Clipboard.GetText());
+            form.Close();
+        }
+
+        [Fact]
         public void SampleDoubleClickAcceptsWhileRightClickOpensItsMenu()
         {
             ColorCabMainForm form = OpenWith(Color.FromArgb(10, 20, 30));
