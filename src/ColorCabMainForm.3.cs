@@ -626,7 +626,7 @@ public partial class ColorCabMainForm : Form
             lblSelectedScheme.Text = "(new scheme)";
 
             // The grid is refilled so the new row can be found by id and scrolled to.
-            crtLibrary.FillGrid_Schemes(ref daSchemes, ref dtSchemes, ref dgSchemeList, crtSchemeFilter, crtSchemeOrder);
+            FillAndSetRowSchemes(-1);
             // A search that hides the new scheme is reset, so that the scheme is shown.
             if (crtLibrary.GetIndexOfRowWithId(rowId, dtSchemes) < 0)
             {

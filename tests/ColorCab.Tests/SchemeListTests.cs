@@ -110,7 +110,7 @@ namespace ColorCab.Tests
         }
 
         [Fact]
-        public void DeleteAndImportRefreshTheSchemeCount()
+        public void NewSchemeDeleteAndImportRefreshTheSchemeCount()
         {
             Schemes("Alpha", "Beta");
             string xml = Path.Combine(Folder, "schemes.xml");
@@ -124,12 +124,14 @@ namespace ColorCab.Tests
             Label count = Get<Label>(form, "lblSchemeCount");
             Assert.Equal("(showing 2 of 2)", count.Text);
 
+            Raise(Get<Label>(form, "label37"), "OnClick", EventArgs.Empty);
+            Assert.Equal("(showing 3 of 3)", count.Text);
             AnswerMessageBox("Yes");
             Click(form, "deleteSchemeToolStripMenuItem");
-            Assert.Equal("(showing 1 of 1)", count.Text);
+            Assert.Equal("(showing 2 of 2)", count.Text);
             AnswerFileDialog(xml);
             Click(form, "importToolStripMenuItem");
-            Assert.Equal("(showing 3 of 3)", count.Text);
+            Assert.Equal("(showing 4 of 4)", count.Text);
             form.Close();
         }
     }
