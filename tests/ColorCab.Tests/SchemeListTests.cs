@@ -38,7 +38,7 @@ namespace ColorCab.Tests
             {
                 foreach (Form dialog in Application.OpenForms)
                     foreach (Control c in dialog.Controls)
-                        if (c is Button && c.Text.Replace("&", "") == answer)
+                        if (c is Button && c.Text == answer)
                         {
                             timer.Stop();
                             ((Button)c).PerformClick();
