@@ -112,12 +112,14 @@ namespace ColorCab
 			else
 			{
 				// Without permission to create the file, a missing config file ends the
-				// application after the message.
+				// application after the message. No message loop runs yet, so the form also
+				// closes as soon as it loads.
 				if (!createIfNotExists)
 				{
 					MessageBox.Show("Cannot find configuration file: " + configFile, "ColorCab",
 						MessageBoxButtons.OK, MessageBoxIcon.Stop);
 					Application.Exit();
+					this.Load += delegate { this.Close(); };
 				}
 				else
 					this.crtSettings.ConfigFile = configFile;

@@ -82,7 +82,8 @@ public partial class ColorCabMainForm : Form
             xC = ColorTools.ColorFromHSV(vHue, newS, newB);
             // The extra "+ col" leaves a one-pixel gap between swatches. With swatchSize2 = 20,
             // the third swatch starts at x = 42.
-            g.FillRectangle(new SolidBrush(xC), (swatchSize2 * col) + col, 0, swatchSize2, swatchSize2);
+            using (SolidBrush brush = new SolidBrush(xC))
+                g.FillRectangle(brush, (swatchSize2 * col) + col, 0, swatchSize2, swatchSize2);
             col++;
             MatchingColorsMatrix[rowNumber, cols] = xC; cols++;
         }
@@ -92,7 +93,8 @@ public partial class ColorCabMainForm : Form
         {
             newB = ColorTools.ValidSB(vBri + (delta * Bdir));
             xC = ColorTools.ColorFromHSV(vHue, newS, newB);
-            g.FillRectangle(new SolidBrush(xC), (swatchSize2 * col) + col, 0, swatchSize2, swatchSize2);
+            using (SolidBrush brush = new SolidBrush(xC))
+                g.FillRectangle(brush, (swatchSize2 * col) + col, 0, swatchSize2, swatchSize2);
             col++;
             MatchingColorsMatrix[rowNumber, cols] = xC; cols++;
         }
@@ -103,7 +105,8 @@ public partial class ColorCabMainForm : Form
             newS = ColorTools.ValidSB(vSat + (delta * SBdir));
             newB = ColorTools.ValidSB(vBri + (delta * SBdir));
             xC = ColorTools.ColorFromHSV(vHue, newS, newB);
-            g.FillRectangle(new SolidBrush(xC), (swatchSize2 * col) + col, 0, swatchSize2, swatchSize2);
+            using (SolidBrush brush = new SolidBrush(xC))
+                g.FillRectangle(brush, (swatchSize2 * col) + col, 0, swatchSize2, swatchSize2);
             col++;
             MatchingColorsMatrix[rowNumber, cols] = xC; cols++;
         }
@@ -904,7 +907,8 @@ public partial class ColorCabMainForm : Form
                 crtSchemeFilter += " AND ";
             }
 
-            searchText = txtSchemeSearchDes.Text.Replace("\"", "");
+            // The text is escaped so that it is matched as it is typed, not as a pattern.
+            searchText = System.Text.RegularExpressions.Regex.Escape(txtSchemeSearchDes.Text.Replace("\"", ""));
             // The description must contain the text as a whole word.
             crtSchemeFilter = crtSchemeFilter + " (description REGEXP \"\\b" + searchText + "\\b\") ";
         }

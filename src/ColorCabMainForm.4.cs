@@ -124,8 +124,10 @@ namespace ColorCab {
         // library handling
         //
         private void OpenColorLibrary(bool tryLastRow) {
-            // Each call builds a new ColorLibrary; the earlier one is replaced without closing its
-            // connection here.
+            // Each call builds a new ColorLibrary; the earlier one's connection is closed first.
+            if (crtLibrary != null) {
+                crtLibrary.CloseConnection();
+            }
             crtLibrary = new ColorLibrary(crtSettings.ColorLibraryDatabase);
             crtLibrary.OpenConnection();
             txtDBFile.Text = crtSettings.ColorLibraryDatabase;
@@ -190,6 +192,7 @@ namespace ColorCab {
                 crtSettings.ColorLibraryDatabase = sd.FileName;
                 OpenColorLibrary(false);
             }
+            sd.Dispose();
         }
 
         private void AddStepToLibrary(string stepType) {
@@ -496,9 +499,10 @@ namespace ColorCab {
         }
 
         private void dpSelectedColor_Paint(object sender, PaintEventArgs e) {
-            e.Graphics.FillRectangle(
-                    new SolidBrush(pSelectedColor),
-                    dpSelectedColor.Bounds);
+            using (SolidBrush brush = new SolidBrush(pSelectedColor))
+                e.Graphics.FillRectangle(
+                    brush,
+                    dpSelectedColor.ClientRectangle);
         }
 
         private void nuHUE_ValueChanged(object sender, EventArgs e) {
@@ -695,12 +699,14 @@ namespace ColorCab {
             // Derived colors are computed during paint and kept in fields, which the context menus
             // and variation panels read later.
             mcPastel = ColorTools.Pastel(pSelectedColor);
-            e.Graphics.FillRectangle(new SolidBrush(mcPastel), 0, 0, swatchSize, swatchSize);
+            using (SolidBrush brush = new SolidBrush(mcPastel))
+                e.Graphics.FillRectangle(brush, 0, 0, swatchSize, swatchSize);
         }
 
         private void dpMOpposite_Paint(object sender, PaintEventArgs e) {
             mcComplementary = ColorTools.Complementary(pSelectedHue, pSelectedSaturation, pSelectedBrightness);
-            e.Graphics.FillRectangle(new SolidBrush(mcComplementary), 0, 0, swatchSize, swatchSize);
+            using (SolidBrush brush = new SolidBrush(mcComplementary))
+                e.Graphics.FillRectangle(brush, 0, 0, swatchSize, swatchSize);
             // Refreshing the variation panel from this paint is what keeps it in step with the new
             // complementary color.
             dpVComplementary.Refresh();
@@ -715,8 +721,10 @@ namespace ColorCab {
             // hue.
             mcTriad1 = ColorTools.Triad(pSelectedHue, pSelectedSaturation, pSelectedBrightness, -(double)nuMTriad.Value);
             mcTriad2 = ColorTools.Triad(pSelectedHue, pSelectedSaturation, pSelectedBrightness, (double)nuMTriad.Value);
-            e.Graphics.FillRectangle(new SolidBrush(mcTriad1), 0, 0, swatchSize, swatchSize);
-            e.Graphics.FillRectangle(new SolidBrush(mcTriad2), swatchSize + 1, 0, swatchSize, swatchSize);
+            using (SolidBrush brush = new SolidBrush(mcTriad1))
+                e.Graphics.FillRectangle(brush, 0, 0, swatchSize, swatchSize);
+            using (SolidBrush brush = new SolidBrush(mcTriad2))
+                e.Graphics.FillRectangle(brush, swatchSize + 1, 0, swatchSize, swatchSize);
             dpVTriad1.Refresh();
             dpVTriad2.Refresh();
         }
@@ -732,8 +740,10 @@ namespace ColorCab {
         private void dpAnalogus_Paint(object sender, PaintEventArgs e) {
             mcAnalogus1 = ColorTools.Analogus(pSelectedHue, pSelectedSaturation, pSelectedBrightness, -(double)nuMAnalogus.Value);
             mcAnalogus2 = ColorTools.Analogus(pSelectedHue, pSelectedSaturation, pSelectedBrightness, (double)nuMAnalogus.Value);
-            e.Graphics.FillRectangle(new SolidBrush(mcAnalogus1), 0, 0, swatchSize, swatchSize);
-            e.Graphics.FillRectangle(new SolidBrush(mcAnalogus2), swatchSize + 1, 0, swatchSize, swatchSize);
+            using (SolidBrush brush = new SolidBrush(mcAnalogus1))
+                e.Graphics.FillRectangle(brush, 0, 0, swatchSize, swatchSize);
+            using (SolidBrush brush = new SolidBrush(mcAnalogus2))
+                e.Graphics.FillRectangle(brush, swatchSize + 1, 0, swatchSize, swatchSize);
             dpVAnalogus1.Refresh();
             dpVAnalogus2.Refresh();
         }
@@ -748,9 +758,12 @@ namespace ColorCab {
             // rounding to RGB can move its hue slightly.
             ColorTools.ColorToHSV(mcTetrad2, out tHue, out tSaturation, out tBrightness);
             mcTetrad3 = ColorTools.Opposite(tHue, tSaturation, tBrightness);
-            e.Graphics.FillRectangle(new SolidBrush(mcTetrad1), 0, 0, swatchSize, swatchSize);
-            e.Graphics.FillRectangle(new SolidBrush(mcTetrad2), swatchSize + 1, 0, swatchSize, swatchSize);
-            e.Graphics.FillRectangle(new SolidBrush(mcTetrad3), swatchSize * 2 + 2, 0, swatchSize, swatchSize);
+            using (SolidBrush brush = new SolidBrush(mcTetrad1))
+                e.Graphics.FillRectangle(brush, 0, 0, swatchSize, swatchSize);
+            using (SolidBrush brush = new SolidBrush(mcTetrad2))
+                e.Graphics.FillRectangle(brush, swatchSize + 1, 0, swatchSize, swatchSize);
+            using (SolidBrush brush = new SolidBrush(mcTetrad3))
+                e.Graphics.FillRectangle(brush, swatchSize * 2 + 2, 0, swatchSize, swatchSize);
             dpVTetrad1.Refresh();
             dpVTetrad2.Refresh();
             dpVTetrad3.Refresh();
@@ -783,7 +796,8 @@ namespace ColorCab {
                 Color back = Color.FromArgb(wb, 0, 0, 0);
                 // Each swatch sits one pixel after the previous one: x = wi * (swatchSize2 + 1).
                 e.Graphics.FillRectangle(sb, new Rectangle((swatchSize2 * wi) + wi, 0, swatchSize2, swatchSize2));
-                e.Graphics.FillRectangle(new SolidBrush(back), new Rectangle((swatchSize2 * wi) + wi, 0, swatchSize2, swatchSize2));
+                using (SolidBrush brush = new SolidBrush(back))
+                    e.Graphics.FillRectangle(brush, new Rectangle((swatchSize2 * wi) + wi, 0, swatchSize2, swatchSize2));
                 wb -= 64;
                 if (wb < 0) {
                     wb = 0;
@@ -797,13 +811,15 @@ namespace ColorCab {
             {
                 Color back = Color.FromArgb(wb, 255, 255, 255);
                 e.Graphics.FillRectangle(sb, new Rectangle((swatchSize2 * wi) + wi, 0, swatchSize2, swatchSize2));
-                e.Graphics.FillRectangle(new SolidBrush(back), new Rectangle((swatchSize2 * wi) + wi, 0, swatchSize2, swatchSize2));
+                using (SolidBrush brush = new SolidBrush(back))
+                    e.Graphics.FillRectangle(brush, new Rectangle((swatchSize2 * wi) + wi, 0, swatchSize2, swatchSize2));
                 wb += 64;
                 if (wb > 255) {
                     wb = 255;
                 }
                 wi++;
             }
+            sb.Dispose();
         }
 
         private void dpVComplementary_Paint(object sender, PaintEventArgs e) {

@@ -146,7 +146,8 @@ namespace ColorCab
                 {
                     e.Graphics.FillRectangle(sRectBrush, rectangle);
                     // Fill color
-                    e.Graphics.FillRectangle(new System.Drawing.SolidBrush(c), 0, e.RowBounds.Top, 48, e.RowBounds.Height);
+                    using (SolidBrush brush = new SolidBrush(c))
+                        e.Graphics.FillRectangle(brush, 0, e.RowBounds.Top, 48, e.RowBounds.Height);
                 }
                 finally
                 {
@@ -223,7 +224,9 @@ namespace ColorCab
 
         private void dgSchemeList_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
-            var hit = dgSchemeList.HitTest(e.X, e.Y);
+            // e.X and e.Y are relative to the clicked cell, so the cell's place in the grid is added.
+            Rectangle cell = dgSchemeList.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            var hit = dgSchemeList.HitTest(cell.X + e.X, cell.Y + e.Y);
 
             if (hit.Type == DataGridViewHitTestType.Cell)
             {
@@ -234,9 +237,9 @@ namespace ColorCab
 
         private void dgCrtScheme_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
-            // The hit test is made on dgSchemeList, not dgCrtScheme, with coordinates that are
-            // relative to the clicked cell.
-            var hit = dgSchemeList.HitTest(e.X, e.Y);
+            // e.X and e.Y are relative to the clicked cell, so the cell's place in the grid is added.
+            Rectangle cell = dgCrtScheme.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            var hit = dgCrtScheme.HitTest(cell.X + e.X, cell.Y + e.Y);
 
             if (hit.Type == DataGridViewHitTestType.Cell)
             {
@@ -542,7 +545,8 @@ namespace ColorCab
 
         private void dpPickedColor_Paint(object sender, PaintEventArgs e)
         {
-            e.Graphics.FillRectangle(new System.Drawing.SolidBrush(pickedColor), 0, 0, 22, 22);
+            using (SolidBrush brush = new SolidBrush(pickedColor))
+                e.Graphics.FillRectangle(brush, 0, 0, 22, 22);
         }
 
         private void setAsBackgroundToolStripMenuItem7_Click(object sender, EventArgs e)
@@ -698,7 +702,8 @@ namespace ColorCab
 
         private void drawingPanel3_Paint_1(object sender, PaintEventArgs e)
         {
-            e.Graphics.FillRectangle(new System.Drawing.SolidBrush(schemeColor), new Rectangle(0, 0, 48, 48));
+            using (SolidBrush brush = new SolidBrush(schemeColor))
+                e.Graphics.FillRectangle(brush, new Rectangle(0, 0, 48, 48));
         }
 
 

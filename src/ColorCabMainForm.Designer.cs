@@ -3846,6 +3846,7 @@ namespace ColorCab
                 SetLblColors("#FCFCFC");
 
                 SetCmdButtonsColor(tabPicker, "#3A3A3A", "#444444", "#666666", "#FCFCFC");  // Color Picker
+                SetCmdButtonsColor(tabMatching, "#3A3A3A", "#444444", "#666666", "#FCFCFC"); // Color matching
                 SetCmdButtonsColor(panelTopBar, "#3A3A3A", "#444444", "#666666", "#FCFCFC");  // Top bar
                 SetCmdButtonsColor(tabPresets, "#3A3A3A", "#444444", "#666666", "#FCFCFC"); // Presets
                 SetCmdButtonsColor(tabMixColors, "#3A3A3A", "#444444", "#666666", "#FCFCFC"); // Mix colors

@@ -345,7 +345,7 @@ namespace ColorCab
 
         private void button6_Click_1(object sender, EventArgs e)
         {
-            drawingPanel1.VerticalScroll.Value += 1;
+            drawingPanel1.VerticalScroll.Value = Math.Min(drawingPanel1.VerticalScroll.Value + 1, drawingPanel1.VerticalScroll.Maximum);
         }
 
         private void dgPresets_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
@@ -402,7 +402,9 @@ namespace ColorCab
         {
             // The row is selected on mouse down so that RowEnter updates contextPresetsColor
             // before the right-click menu acts on it.
-            DataGridView.HitTestInfo info = dgPresets.HitTest(e.X, e.Y);
+            // e.X and e.Y are relative to the clicked cell, so the cell's place in the grid is added.
+            Rectangle cell = dgPresets.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            DataGridView.HitTestInfo info = dgPresets.HitTest(cell.X + e.X, cell.Y + e.Y);
             if (info.Type == DataGridViewHitTestType.Cell)
             {
                 dgPresets.Rows[e.RowIndex].Selected = true;
@@ -447,6 +449,7 @@ namespace ColorCab
             // highlight.
             Brush background = new SolidBrush(e.Item.BackColor);
             e.Graphics.FillRectangle(background, cr);
+            background.Dispose();
 
             Color cc;
             if (e.Item.Selected)
@@ -456,6 +459,7 @@ namespace ColorCab
                     ColorTranslator.FromHtml(crtSettings.SelectedColorSet.SelectionBarGradientEnd),
                     LinearGradientMode.Vertical);
                 e.Graphics.FillRectangle(highlight, cr);
+                highlight.Dispose();
                 cc = ColorTranslator.FromHtml(crtSettings.SelectedColorSet.ListTextSelected);
             }
             else
@@ -465,7 +469,8 @@ namespace ColorCab
             // The first image is drawn at the left of each row, with the text drawn on top of it
             // at x 4.
             e.Graphics.DrawImage(imageList1.Images[0], new Point(0, e.Bounds.Y));
-            e.Graphics.DrawString(e.Item.Text, listPresets.Font, new SolidBrush(cc), 4, e.Bounds.Y + 3);
+            using (SolidBrush text = new SolidBrush(cc))
+                e.Graphics.DrawString(e.Item.Text, listPresets.Font, text, 4, e.Bounds.Y + 3);
         }
 
         private void listPresets_SelectedIndexChanged(object sender, EventArgs e)
@@ -595,12 +600,14 @@ namespace ColorCab
 
         private void drawingPanel3_Paint(object sender, PaintEventArgs e)
         {
-            e.Graphics.FillRectangle(new SolidBrush(crtSettings.MixBackground), new Rectangle(0, 0, dpMixResult.Width, dpMixResult.Height));
+            using (SolidBrush brush = new SolidBrush(crtSettings.MixBackground))
+                e.Graphics.FillRectangle(brush, new Rectangle(0, 0, dpMixResult.Width, dpMixResult.Height));
             // The result is the foreground with alpha MixAlpha (0 to 255), painted over an opaque
             // background fill. mixResultColor keeps this ARGB value, so it carries the alpha and
             // is not the blended opaque colour.
             Color mixColor = Color.FromArgb(crtSettings.MixAlpha, crtSettings.MixForeground);
-            e.Graphics.FillRectangle(new SolidBrush(mixColor), new Rectangle(0, 0, dpMixResult.Width, dpMixResult.Height));
+            using (SolidBrush brush = new SolidBrush(mixColor))
+                e.Graphics.FillRectangle(brush, new Rectangle(0, 0, dpMixResult.Width, dpMixResult.Height));
             mixResultColor = mixColor;
         }
 
@@ -615,14 +622,17 @@ namespace ColorCab
 
         private void dpMixSample_Paint(object sender, PaintEventArgs e)
         {
+            SolidBrush background = new SolidBrush(crtSettings.MixBackground);
+            SolidBrush result = new SolidBrush(mixResultColor);
+            Font sampleFont = new Font("Arial", 16);
             // Draw sample color box
-            e.Graphics.FillRectangle(new SolidBrush(crtSettings.MixBackground), new Rectangle(0, 0, 48, 48));
-            e.Graphics.FillRectangle(new SolidBrush(mixResultColor), new Rectangle(8, 8, 32, 32));
+            e.Graphics.FillRectangle(background, new Rectangle(0, 0, 48, 48));
+            e.Graphics.FillRectangle(result, new Rectangle(8, 8, 32, 32));
             // Draw sample text
-            e.Graphics.FillRectangle(new SolidBrush(crtSettings.MixBackground), new Rectangle(48 + 16, 0, 128, 32));
+            e.Graphics.FillRectangle(background, new Rectangle(48 + 16, 0, 128, 32));
             // The text is drawn in mixResultColor, so it shows the same transparency over the
             // background.
-            e.Graphics.DrawString("Sample text", new Font("Arial", 16), new SolidBrush(mixResultColor), new PointF(48 + 20, 4));
+            e.Graphics.DrawString("Sample text", sampleFont, result, new PointF(48 + 20, 4));
             // Draw sample gradient
             Rectangle sampleGradientRect = new Rectangle(0, 56, 247, 16);
             // The gradient runs from the mix background on the left to the mix foreground on the
@@ -633,6 +643,10 @@ namespace ColorCab
                 crtSettings.MixForeground,
                 LinearGradientMode.Horizontal);
             e.Graphics.FillRectangle(sampleMixBrush, sampleGradientRect);
+            sampleMixBrush.Dispose();
+            sampleFont.Dispose();
+            result.Dispose();
+            background.Dispose();
         }
 
         private void button9_Click(object sender, EventArgs e)
@@ -882,6 +896,7 @@ namespace ColorCab
                 SolidBrush brShades = new SolidBrush(ColorTools.MixColors(cc, Color.Black, mShade));
                 e.Graphics.FillPath(brShades, gpShade);
                 gpShade.Dispose();
+                brShades.Dispose();
 
                 // Hue
                 GraphicsPath gpHue = new GraphicsPath();
@@ -889,6 +904,7 @@ namespace ColorCab
                 SolidBrush brHue = new SolidBrush(cc);
                 e.Graphics.FillPath(brHue, gpHue);
                 gpHue.Dispose();
+                brHue.Dispose();
 
                 // Tint
                 GraphicsPath gpTint = new GraphicsPath();
@@ -897,6 +913,7 @@ namespace ColorCab
                 SolidBrush brTint = new SolidBrush(ColorTools.MixColors(cc, Color.White, mTint));
                 e.Graphics.FillPath(brTint, gpTint);
                 gpTint.Dispose();
+                brTint.Dispose();
             }
         }
 

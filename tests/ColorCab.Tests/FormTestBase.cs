@@ -93,6 +93,25 @@ namespace ColorCab.Tests
             timer.Start();
         }
 
+        /// <summary>Answers the next message box with the button of that text.</summary>
+        protected static void AnswerMessageBox(string answer)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 200;
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms)
+                    foreach (Control c in dialog.Controls)
+                        if (c is Button && c.Text == answer)
+                        {
+                            timer.Stop();
+                            ((Button)c).PerformClick();
+                            return;
+                        }
+            };
+            timer.Start();
+        }
+
         public void Dispose()
         {
             try { Directory.Delete(Folder, true); } catch (IOException) { }

@@ -27,6 +27,20 @@ namespace ColorCab.Tests
         }
 
         [Fact]
+        public void MissingSettingsFileThatMayNotBeMadeStopsTheForm()
+        {
+            File.Delete(ConfigFile);
+            AnswerMessageBox("OK");
+            ColorCabMainForm form = new ColorCabMainForm(ConfigFile, false);
+            form.Show();
+            Application.DoEvents();
+
+            Assert.True(form.IsDisposed || !form.Visible);
+            Assert.True(form.CancelPressed);
+            Assert.False(File.Exists(ConfigFile));
+        }
+
+        [Fact]
         public void HsbStartColourWithoutSettingsFile()
         {
             File.Delete(ConfigFile);

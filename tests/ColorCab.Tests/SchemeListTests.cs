@@ -29,25 +29,6 @@ namespace ColorCab.Tests
             Click(form, "button6");
         }
 
-        /// <summary>Answers the next message box with the button of that text.</summary>
-        private static void AnswerMessageBox(string answer)
-        {
-            Timer timer = new Timer();
-            timer.Interval = 200;
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form dialog in Application.OpenForms)
-                    foreach (Control c in dialog.Controls)
-                        if (c is Button && c.Text == answer)
-                        {
-                            timer.Stop();
-                            ((Button)c).PerformClick();
-                            return;
-                        }
-            };
-            timer.Start();
-        }
-
         [Fact]
         public void AddAfterASearchThatFindsNothingMakesAShownSchemeWithTheColour()
         {
