@@ -57,8 +57,9 @@ namespace ColorCab
             ProcessStartInfo startinfo = new ProcessStartInfo(exefile);
             startinfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Normal;
             // Only the argument is resolved against the startup folder. The executable itself is
-            // resolved by the normal process start rules.
-            startinfo.Arguments = Path.Combine(Application.StartupPath, param);
+            // resolved by the normal process start rules. The path is quoted so that a folder
+            // name with spaces stays one argument.
+            startinfo.Arguments = "\"" + Path.Combine(Application.StartupPath, param) + "\"";
             Process.Start(startinfo);
         }
 
@@ -149,8 +150,8 @@ namespace ColorCab
                             catch
                             {
                                 // A fallback here can differ from SetPropertiesToDefault. For
-                                // example, a bad colorwheel "sat" gives 0 here but 100 on a fresh
-                                // start.
+                                // example, a bad "color" here gives white, which a fresh start
+                                // leaves unset.
                                 this.LastColor = ColorTranslator.FromHtml("#FFFFFF");
                             }
                             break;
@@ -271,7 +272,7 @@ namespace ColorCab
                             }
                             catch
                             {
-                                this.ColorWheelSaturation = 0;
+                                this.ColorWheelSaturation = 100;
                             }
                             try
                             {
@@ -279,7 +280,7 @@ namespace ColorCab
                             }
                             catch
                             {
-                                this.ColorWheelBrightness = 0;
+                                this.ColorWheelBrightness = 100;
                             }
                             try
                             {
@@ -287,7 +288,7 @@ namespace ColorCab
                             }
                             catch
                             {
-                                this.ColorWheelShadeMix = 0;
+                                this.ColorWheelShadeMix = 50;
                             }
                             try
                             {
@@ -295,7 +296,7 @@ namespace ColorCab
                             }
                             catch
                             {
-                                this.ColorWheelTintMix = 0;
+                                this.ColorWheelTintMix = 50;
                             }
                             break;
                         case "colorlibrary":

@@ -178,6 +178,8 @@ namespace ColorCab
         {
             sqliteConnection.Close();
             sqliteConnection.Dispose();
+            // OpenConnection makes a new connection after this one is disposed.
+            sqliteConnection = null;
         }
 
         /// <summary>
@@ -332,7 +334,7 @@ namespace ColorCab
             // indigo interval [270,300]
             // violet interval [300,330]
 
-            Int32 huered = hueAr.Count(n => n >= 0 && n < 30 || n >= 330 && n < 360);
+            Int32 huered = hueAr.Count(n => n >= 0 && n < 30 || n >= 330 && n <= 360);
             Int32 hueorange = hueAr.Count(n => n >= 30 && n < 60);
             Int32 hueyellow = hueAr.Count(n => n >= 60 && n < 89);
             Int32 huegreen = hueAr.Count(n => n >= 89 && n < 180);
@@ -637,6 +639,9 @@ namespace ColorCab
                         // written to the file.
                         sql = sql + " FROM SchemeDefinitions sd INNER JOIN Colors c ON c.schemeId = sd.id ";
                         sql = sql + whereClause;
+                        // Each scheme's rows come one after another, in the order its colours
+                        // were added.
+                        sql = sql + " ORDER BY sd.id, c.id ";
 
                         SQLiteDataAdapter da = new SQLiteDataAdapter(sql, sqliteConnection);
                         DataTable dt = new DataTable();
@@ -834,9 +839,10 @@ namespace ColorCab
             bool dbOK = false;
             if (File.Exists(fileWithFullPath))
             {
+                SQLiteConnection testConnection = null;
                 try
                 {
-                    SQLiteConnection testConnection = new SQLiteConnection("Data Source=" + fileWithFullPath);
+                    testConnection = new SQLiteConnection("Data Source=" + fileWithFullPath);
                     testConnection.Open();
 
                     if (testConnection.State == ConnectionState.Open)
@@ -865,7 +871,9 @@ namespace ColorCab
                 }
                 catch
                 {
-                    // not a valid library, dbOK stays false
+                    // not a valid library, dbOK stays false; the file is let go
+                    if (testConnection != null)
+                        testConnection.Dispose();
                 }
             }
             return dbOK;

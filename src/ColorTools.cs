@@ -88,21 +88,20 @@ namespace ColorCab
                     int width = destinationPanel.Width;
                     for (int i = 0; i < width; i++)
                     {
-                        // Each column is drawn with the hue from the previous step, so columns 0
-                        // and 1 are both hue 0. A new Pen and brush are made per line and never
-                        // disposed.
-                        g.DrawRectangle(new Pen(new SolidBrush(ColorTools.ColorFromHSV(h, 1, 1))), new Rectangle(i, 0, 1, destinationPanel.Height));
-                        // Integer division truncates. For a width of 200, i=1 gives 360/200 = 1,
-                        // not 1.8. Hue stays below 360.
+                        // Integer division truncates, as GetClickHue does. For a width of 200,
+                        // i=1 gives 360/200 = 1, not 1.8. Hue stays below 360.
                         h = i * 360 / width;
+                        using (Pen pen = new Pen(ColorTools.ColorFromHSV(h, 1, 1)))
+                            g.DrawRectangle(pen, new Rectangle(i, 0, 1, destinationPanel.Height));
                     }
                     break;
                 case 1:
                     int height = destinationPanel.Height;
                     for (int i = 0; i < height; i++)
                     {
-                        g.DrawRectangle(new Pen(new SolidBrush(ColorTools.ColorFromHSV(h, 1, 1))), new Rectangle(0, i, destinationPanel.Width, 1));
                         h = i * 360 / height;
+                        using (Pen pen = new Pen(ColorTools.ColorFromHSV(h, 1, 1)))
+                            g.DrawRectangle(pen, new Rectangle(0, i, destinationPanel.Width, 1));
                     }
                     break;
             }
@@ -123,10 +122,9 @@ namespace ColorCab
         /// <param name="h">The height of the saturation and brightness canvas</param>
         public static void DrawSBRectangleOnGraphics(double hue, Graphics g, int w, int h)
         {
-            // Integer division: any canvas shorter than 100 px gives hStep 0, and the strips then
-            // have zero height. Each row is hStep tall at y=size, so taller canvases draw
-            // overlapping strips.
-            int hStep = h / 100;
+            // Integer division, at least 1: a canvas shorter than 200 px gets strips 1 px tall.
+            // Each row is hStep tall at y=size, so taller canvases draw overlapping strips.
+            int hStep = Math.Max(1, h / 100);
             double vStep = Convert.ToDouble(1) / h;
             double value = 1d;
             // Value drops from 1 toward 0 top to bottom. Each row runs from grey (saturation 0) at
@@ -136,8 +134,8 @@ namespace ColorCab
                 Rectangle rect = new Rectangle(0, size, w, hStep);
                 Color startColor = ColorTools.ColorFromHSV(hue, 0d, value);
                 Color endColor = ColorTools.ColorFromHSV(hue, 1d, value);
-                Brush rectBrush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, startColor, endColor, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
-                g.FillRectangle(rectBrush, rect);
+                using (Brush rectBrush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, startColor, endColor, System.Drawing.Drawing2D.LinearGradientMode.Horizontal))
+                    g.FillRectangle(rectBrush, rect);
                 value -= vStep;
             }
         }

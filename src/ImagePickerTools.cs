@@ -68,8 +68,9 @@ namespace ColorCab
                     }
                     
                     // Copies the clipboard image into a new Bitmap so the stored image does not
-                    // depend on the clipboard object.
-                    bmp = new Bitmap((Image)data.GetData(DataFormats.Bitmap, true));
+                    // depend on the clipboard object, which is then let go.
+                    using (Image clipboardImage = (Image)data.GetData(DataFormats.Bitmap, true))
+                        bmp = new Bitmap(clipboardImage);
                 }
                 else
                 {

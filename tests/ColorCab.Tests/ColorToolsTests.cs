@@ -53,6 +53,22 @@ namespace ColorCab.Tests
         }
 
         [Fact]
+        public void SaturationBrightnessSquareShorterThan100PixelsIsDrawn()
+        {
+            using (Bitmap bmp = new Bitmap(60, 50))
+            {
+                using (Graphics g = Graphics.FromImage(bmp))
+                    ColorTools.DrawSBRectangleOnGraphics(0, g, 60, 50);
+                // full red at the top right, white at the top left, near black at the bottom
+                Color topRight = bmp.GetPixel(59, 0);
+                Assert.Equal(255, topRight.R);
+                Assert.InRange(topRight.G, 0, 16);
+                Assert.InRange(bmp.GetPixel(0, 0).G, 240, 255);
+                Assert.InRange(bmp.GetPixel(0, 49).R, 0, 16);
+            }
+        }
+
+        [Fact]
         public void MixColorsBlendsEveryChannel()
         {
             Color mixed = ColorTools.MixColors(Color.FromArgb(255, 200, 100, 0), Color.FromArgb(255, 0, 0, 0), 0.5f);

@@ -117,6 +117,25 @@ namespace ColorCab.Tests
         }
 
         [Fact]
+        public void ExportAllWritesEachSchemeOnceWhenItsColoursWereAddedBetweenOthers()
+        {
+            int first = Scheme("Sunset", "", Color.FromArgb(255, 136, 0));
+            Scheme("Sea", "", Color.FromArgb(0, 0, 255));
+            library.AddColorToScheme(first, Color.FromArgb(255, 0, 0));
+            string xml = Path.Combine(Path.GetTempPath(), "colorcab-export-" + Guid.NewGuid().ToString("N") + ".xml");
+
+            FormTestBase.AnswerFileDialog(xml);
+            Assert.Equal("Export terminated", library.ExportSchemes(0));
+            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+            doc.Load(xml);
+            File.Delete(xml);
+            System.Xml.XmlNodeList schemes = doc.SelectNodes("/ColorCabLibrary/Scheme");
+            Assert.Equal(2, schemes.Count);
+            Assert.Equal("Sunset", schemes[0].Attributes["name"].Value);
+            Assert.Equal(2, schemes[0].ChildNodes.Count);
+        }
+
+        [Fact]
         public void SearchFiltersByNamePrefixDescriptionWordAndHue()
         {
             Scheme("Sunset", "warm evening colours", Color.FromArgb(255, 0, 0), Color.FromArgb(200, 30, 10));

@@ -71,10 +71,28 @@ namespace ColorCab.Tests
             ColorCabSettings read = new ColorCabSettings();
             read.ConfigFile = file;
             read.ReadSettings();
-            Assert.Equal(0, read.ColorWheelSaturation);
+            Assert.Equal(100, read.ColorWheelSaturation);
             Assert.Equal(60, read.ColorWheelBrightness);
             Assert.Equal(77, read.MixAlpha);
             Assert.Equal("#FCFCFC", read.SelectedColorSet.LabelText);
+        }
+
+        [Fact]
+        public void RunProgramPassesAPathWithSpacesAsOneArgument()
+        {
+            string script = file + ".sh";
+            string output = file + ".out";
+            File.WriteAllText(script, "#!/bin/sh\necho \"$#\" > " + output + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + script).WaitForExit();
+
+            ColorCabSettings.RunProgram(script, "my colours/lib.sqlite");
+            for (int i = 0; i < 100 && !File.Exists(output); i++)
+                System.Threading.Thread.Sleep(100);
+            System.Threading.Thread.Sleep(100);
+            string count = File.ReadAllText(output).Trim();
+            File.Delete(script);
+            File.Delete(output);
+            Assert.Equal("1", count);
         }
     }
 }
