@@ -354,8 +354,8 @@ public partial class ColorCabMainForm : Form
         double H, S, B;
 
         // The panel is rendered to a bitmap because its colours exist only as painted pixels.
-        Bitmap wheelBmp = new Bitmap(dpVBW.Width, dpVBW.Height);
-        dpVBW.DrawToBitmap(wheelBmp, new Rectangle(0, 0, dpVBW.Width, dpVBW.Height));
+        Bitmap bwBmp = new Bitmap(dpVBW.Width, dpVBW.Height);
+        dpVBW.DrawToBitmap(bwBmp, new Rectangle(0, 0, dpVBW.Width, dpVBW.Height));
 
         for (int i = 0; i < 7; i++)
         {
@@ -363,14 +363,14 @@ public partial class ColorCabMainForm : Form
             // gaps. With swatchSize2 = 20 and i = 3, x = 60 + 10 + 3 = 73. Row 2 keeps the sample
             // inside the swatch.
             int resX = (i * swatchSize2) + (swatchSize2 / 2) + i;
-            Color RC = wheelBmp.GetPixel(resX, 2);
+            Color RC = bwBmp.GetPixel(resX, 2);
 
             pSelectedColorsList.Add(RC);
             ColorTools.ColorToHSV(RC, out H, out S, out B);
             pSelectedHSBList.Add(new HSBColorInfo(H, S, B));
         }
 
-        wheelBmp.Dispose();
+        bwBmp.Dispose();
     }
 
     private void AddBWRowToCurrentScheme()
@@ -601,12 +601,11 @@ public partial class ColorCabMainForm : Form
     private void SetMixSampleColor(int mode, int x, int y)
     {
         MixSampleClicked = mode;
-        // This local bitmap is sized to the sample panel and is separate from the field of the
-        // same name.
-        Bitmap mixBmp = new Bitmap(dpMixSample.Width, dpMixSample.Height);
-        dpMixSample.DrawToBitmap(mixBmp, new Rectangle(0, 0, dpMixSample.Width, dpMixSample.Height));
-        MixSampleColor = mixBmp.GetPixel(x, y);
-        mixBmp.Dispose();
+        // This bitmap is sized to the sample panel.
+        Bitmap sampleBmp = new Bitmap(dpMixSample.Width, dpMixSample.Height);
+        dpMixSample.DrawToBitmap(sampleBmp, new Rectangle(0, 0, dpMixSample.Width, dpMixSample.Height));
+        MixSampleColor = sampleBmp.GetPixel(x, y);
+        sampleBmp.Dispose();
     }
 
     private void SetValuesToFieldsFromSettings()
@@ -782,12 +781,12 @@ public partial class ColorCabMainForm : Form
         double H, S, B;
         Color addedColor;
 
-        foreach (DataRow schemeColor in dtCrtSchemeColors.Rows)
+        foreach (DataRow colorRow in dtCrtSchemeColors.Rows)
         {
             // Columns 3, 4 and 5 of a scheme colour row hold red, green and blue.
-            int red = Convert.ToInt32(schemeColor[3]);
-            int green = Convert.ToInt32(schemeColor[4]);
-            int blue = Convert.ToInt32(schemeColor[5]);
+            int red = Convert.ToInt32(colorRow[3]);
+            int green = Convert.ToInt32(colorRow[4]);
+            int blue = Convert.ToInt32(colorRow[5]);
 
             addedColor = Color.FromArgb(red, green, blue);
             pSelectedColorsList.Add(addedColor);

@@ -846,7 +846,7 @@ namespace ColorCab
             this.btnSelectColor1.Name = "btnSelectColor1";
             this.btnSelectColor1.Size = new System.Drawing.Size(100, 26);
             this.btnSelectColor1.Text = "Select color";
-            this.btnSelectColor1.Click += new System.EventHandler(this.button6_Click);
+            this.btnSelectColor1.Click += new System.EventHandler(this.btnSelectColor1_Click);
             // 
             // btnClose1
             // 
@@ -856,7 +856,7 @@ namespace ColorCab
             this.btnClose1.Name = "btnClose1";
             this.btnClose1.Size = new System.Drawing.Size(86, 26);
             this.btnClose1.Text = "Close";
-            this.btnClose1.Click += new System.EventHandler(this.button7_Click);
+            this.btnClose1.Click += new System.EventHandler(this.btnClose1_Click);
             // 
             // tabMatching
             // 
@@ -1034,7 +1034,7 @@ namespace ColorCab
             this.dpTetrad.Size = new System.Drawing.Size(98, 32);
             this.dpTetrad.MouseUp += new System.Windows.Forms.MouseEventHandler(this.dpTetrad_MouseUp);
             this.dpTetrad.MouseDown += new System.Windows.Forms.MouseEventHandler(this.dpTetrad_MouseDown);
-            this.dpTetrad.Paint += new System.Windows.Forms.PaintEventHandler(this.dpMTetrad_Paint);
+            this.dpTetrad.Paint += new System.Windows.Forms.PaintEventHandler(this.dpTetrad_Paint);
             // 
             // label20
             // 
@@ -1058,8 +1058,8 @@ namespace ColorCab
             this.dpVSB.Name = "dpVSB";
             this.dpVSB.Size = new System.Drawing.Size(329, 21);
             this.dpVSB.MouseUp += new System.Windows.Forms.MouseEventHandler(this.dpVSB_MouseUp);
-            this.dpVSB.Paint += new System.Windows.Forms.PaintEventHandler(this.dpMono_Paint);
-            this.dpVSB.MouseDown += new System.Windows.Forms.MouseEventHandler(this.dpMono_MouseDown);
+            this.dpVSB.Paint += new System.Windows.Forms.PaintEventHandler(this.dpVSB_Paint);
+            this.dpVSB.MouseDown += new System.Windows.Forms.MouseEventHandler(this.dpVSB_MouseDown);
             // 
             // dpVBW
             // 
@@ -1067,7 +1067,7 @@ namespace ColorCab
             this.dpVBW.Name = "dpVBW";
             this.dpVBW.Size = new System.Drawing.Size(153, 21);
             this.dpVBW.MouseUp += new System.Windows.Forms.MouseEventHandler(this.dpVBW_MouseUp);
-            this.dpVBW.Paint += new System.Windows.Forms.PaintEventHandler(this.dpvBW_Paint);
+            this.dpVBW.Paint += new System.Windows.Forms.PaintEventHandler(this.dpVBW_Paint);
             // 
             // dpVComplementary
             // 
@@ -1083,7 +1083,7 @@ namespace ColorCab
             this.dpVAnalogus1.Name = "dpVAnalogus1";
             this.dpVAnalogus1.Size = new System.Drawing.Size(329, 21);
             this.dpVAnalogus1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.dpVAnalogus1_MouseUp);
-            this.dpVAnalogus1.Paint += new System.Windows.Forms.PaintEventHandler(this.dpVAnalogus_Paint);
+            this.dpVAnalogus1.Paint += new System.Windows.Forms.PaintEventHandler(this.dpVAnalogus1_Paint);
             // 
             // dpVAnalogus2
             // 
@@ -1717,7 +1717,7 @@ namespace ColorCab
             this.dpMixResult.Location = new System.Drawing.Point(12, 196);
             this.dpMixResult.Name = "dpMixResult";
             this.dpMixResult.Size = new System.Drawing.Size(64, 32);
-            this.dpMixResult.Paint += new System.Windows.Forms.PaintEventHandler(this.drawingPanel3_Paint);
+            this.dpMixResult.Paint += new System.Windows.Forms.PaintEventHandler(this.dpMixResult_Paint);
             this.dpMixResult.MouseDown += new System.Windows.Forms.MouseEventHandler(this.dpMixResult_MouseDown);
             this.dpMixResult.MouseUp += new System.Windows.Forms.MouseEventHandler(this.dpMixResult_MouseUp);
             // 
@@ -2388,7 +2388,7 @@ namespace ColorCab
             this.undoSelectAsBaseToolStripMenuItem2.Enabled = false;
             this.undoSelectAsBaseToolStripMenuItem2.Name = "undoSelectAsBaseToolStripMenuItem2";
             this.undoSelectAsBaseToolStripMenuItem2.Text = "Undo select as base";
-            this.undoSelectAsBaseToolStripMenuItem2.Click += new System.EventHandler(this.undoSelectBaseColorToolStripMenuItem_Click);
+            this.undoSelectAsBaseToolStripMenuItem2.Click += new System.EventHandler(this.undoSelectAsBaseToolStripMenuItem2_Click);
             // 
             // dgSchemeList
             // 
@@ -3154,7 +3154,7 @@ namespace ColorCab
             this.undoSelectBaseColorToolStripMenuItem.Enabled = false;
             this.undoSelectBaseColorToolStripMenuItem.Name = "undoSelectBaseColorToolStripMenuItem";
             this.undoSelectBaseColorToolStripMenuItem.Text = "Undo select as base";
-            this.undoSelectBaseColorToolStripMenuItem.Click += new System.EventHandler(this.undoSelectBaseColorToolStripMenuItem_Click_1);
+            this.undoSelectBaseColorToolStripMenuItem.Click += new System.EventHandler(this.undoSelectBaseColorToolStripMenuItem_Click);
             // 
             // tabSchemesP4
             // 
@@ -3240,7 +3240,7 @@ namespace ColorCab
             this.dpEC_Sample.Location = new System.Drawing.Point(10, 32);
             this.dpEC_Sample.Name = "dpEC_Sample";
             this.dpEC_Sample.Size = new System.Drawing.Size(48, 48);
-            this.dpEC_Sample.Paint += new System.Windows.Forms.PaintEventHandler(this.drawingPanel3_Paint_1);
+            this.dpEC_Sample.Paint += new System.Windows.Forms.PaintEventHandler(this.dpEC_Sample_Paint);
             // 
             // label54
             // 
@@ -3531,7 +3531,7 @@ namespace ColorCab
             this.Name = "ColorCabMainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Shown += new System.EventHandler(this.ColorCabMainForm_Shown);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.ColorCabMainForm_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ColorCabMainForm_FormClosing);
             this.LocationChanged += new System.EventHandler(this.ColorCabMainForm_LocationChanged);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ColorCabMainForm_KeyDown);

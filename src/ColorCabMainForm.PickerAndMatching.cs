@@ -237,8 +237,8 @@ namespace ColorCab {
             // The color grid is refilled before computing descriptors, because
             // GetSchemeDescriptors reads the new colors from dtCrtSchemeColors.
             crtLibrary.FillGrid_Colors(ref daCrtSchemeColors, ref dtCrtSchemeColors, ref dgCrtScheme, crtSchemeId);
-            SchemeDescriptors schemeIndexes = crtLibrary.GetSchemeDescriptors(dtCrtSchemeColors);
-            crtLibrary.UpdateScheme(crtSchemeId, schemeIndexes, crtSchemeName, crtSchemeDescription);
+            SchemeDescriptors schemeDescriptors = crtLibrary.GetSchemeDescriptors(dtCrtSchemeColors);
+            crtLibrary.UpdateScheme(crtSchemeId, schemeDescriptors, crtSchemeName, crtSchemeDescription);
 
             // CurrentRow is null when the scheme list has no current row, which makes this line
             // throw.
@@ -361,7 +361,7 @@ namespace ColorCab {
         //
         // form events
         //
-        private void Form1_Load(object sender, System.EventArgs e) {
+        private void ColorCabMainForm_Load(object sender, System.EventArgs e) {
             Cursor = Cursors.AppStarting;
             GetSettings();
             InitUI();
@@ -636,11 +636,11 @@ namespace ColorCab {
             ColorTools.DrawRoundRect(e.Graphics, borderPen, 0, 0, drawingPanel2.Width - 1, drawingPanel2.Height - 1, 16);
         }
 
-        private void button7_Click(object sender, EventArgs e) {
+        private void btnClose1_Click(object sender, EventArgs e) {
             this.Close();
         }
 
-        private void button6_Click(object sender, EventArgs e) {
+        private void btnSelectColor1_Click(object sender, EventArgs e) {
             // Only the accept paths clear pCancelPressed; Close buttons leave it as it was, which
             // callers read as a cancel.
             pCancelPressed = false;
@@ -748,7 +748,7 @@ namespace ColorCab {
             dpVAnalogus2.Refresh();
         }
 
-        private void dpMTetrad_Paint(object sender, PaintEventArgs e) {
+        private void dpTetrad_Paint(object sender, PaintEventArgs e) {
             // The tetrad uses the selected color, its opposite, an analogous color shifted by the
             // spinner, and that color's opposite.
             mcTetrad1 = ColorTools.Opposite(pSelectedHue, pSelectedSaturation, pSelectedBrightness);
@@ -773,7 +773,7 @@ namespace ColorCab {
             dpTetrad.Refresh();
         }
 
-        private void dpMono_Paint(object sender, PaintEventArgs e) {
+        private void dpVSB_Paint(object sender, PaintEventArgs e) {
             SBVariations(e.Graphics, pSelectedHue, pSelectedSaturation, pSelectedBrightness, (int)ComputingPanels.MainMono);
         }
 
@@ -781,10 +781,10 @@ namespace ColorCab {
             dpVSB.Refresh();
         }
 
-        private void dpMono_MouseDown(object sender, MouseEventArgs e) {
+        private void dpVSB_MouseDown(object sender, MouseEventArgs e) {
         }
 
-        private void dpvBW_Paint(object sender, PaintEventArgs e) {
+        private void dpVBW_Paint(object sender, PaintEventArgs e) {
             SolidBrush sb = new SolidBrush(pSelectedColor);
             int wb, wi;
             wi = 0;
@@ -828,7 +828,7 @@ namespace ColorCab {
             SBVariations(e.Graphics, tH, tS, tB, (int)ComputingPanels.MainComplementary);
         }
 
-        private void dpVAnalogus_Paint(object sender, PaintEventArgs e) {
+        private void dpVAnalogus1_Paint(object sender, PaintEventArgs e) {
             double tH, tS, tB;
             ColorTools.ColorToHSV(mcAnalogus1, out tH, out tS, out tB);
             SBVariations(e.Graphics, tH, tS, tB, (int)ComputingPanels.MainAnalogous1);

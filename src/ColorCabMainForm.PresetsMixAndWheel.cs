@@ -305,7 +305,7 @@ namespace ColorCab
 
         // RESTORE SECTION ------------------------------------------------------------------------------
 
-        private void undoSelectBaseColorToolStripMenuItem_Click(object sender, EventArgs e)
+        private void undoSelectAsBaseToolStripMenuItem2_Click(object sender, EventArgs e)
         {
             UndoRestoreColor();
         }
@@ -598,7 +598,7 @@ namespace ColorCab
             e.Graphics.FillRectangle(new SolidBrush(crtSettings.MixForeground), new Rectangle(0, 0, dpMixFG.Width, dpMixFG.Height));
         }
 
-        private void drawingPanel3_Paint(object sender, PaintEventArgs e)
+        private void dpMixResult_Paint(object sender, PaintEventArgs e)
         {
             using (SolidBrush brush = new SolidBrush(crtSettings.MixBackground))
                 e.Graphics.FillRectangle(brush, new Rectangle(0, 0, dpMixResult.Width, dpMixResult.Height));

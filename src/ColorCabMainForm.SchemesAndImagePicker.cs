@@ -116,19 +116,19 @@ namespace ColorCab
             e.PaintParts &= ~DataGridViewPaintParts.Focus;		// disable focus rectangle 
 
             System.Drawing.Color c;
-            int hue;
-            int sat;
-            int bri;
+            int red;
+            int green;
+            int blue;
 
             // Cells 4, 5 and 6 are passed to Color.FromArgb as red, green and blue. Each must be 0
             // to 255, or FromArgb throws during painting.
-            hue = Convert.ToInt32(dgCrtScheme.Rows[e.RowIndex].Cells[4].Value);
-            sat = Convert.ToInt32(dgCrtScheme.Rows[e.RowIndex].Cells[5].Value);
-            bri = Convert.ToInt32(dgCrtScheme.Rows[e.RowIndex].Cells[6].Value);
+            red = Convert.ToInt32(dgCrtScheme.Rows[e.RowIndex].Cells[4].Value);
+            green = Convert.ToInt32(dgCrtScheme.Rows[e.RowIndex].Cells[5].Value);
+            blue = Convert.ToInt32(dgCrtScheme.Rows[e.RowIndex].Cells[6].Value);
 
             // With three arguments FromArgb gives an opaque color. For example, (255, 128, 0)
             // draws orange.
-            c = Color.FromArgb(hue, sat, bri);
+            c = Color.FromArgb(red, green, blue);
 
             if ((e.State & DataGridViewElementStates.Selected) == DataGridViewElementStates.Selected)
             {
@@ -160,7 +160,7 @@ namespace ColorCab
 
             // Update color columns. The hex cell is written only when it changes, because writing
             // a cell repaints its row and would start this handler again without end.
-            string hex = ColorTranslator.ToHtml(Color.FromArgb(hue, sat, bri));
+            string hex = ColorTranslator.ToHtml(Color.FromArgb(red, green, blue));
             if (!hex.Equals(dgCrtScheme.Rows[e.RowIndex].Cells[2].Value))
                 dgCrtScheme.Rows[e.RowIndex].Cells[2].Value = hex;
             // The swatch column's back color follows the row's color, so unselected rows also show
@@ -572,7 +572,7 @@ namespace ColorCab
             SelectAsBaseFromImage();
         }
 
-        private void undoSelectBaseColorToolStripMenuItem_Click_1(object sender, EventArgs e)
+        private void undoSelectBaseColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
             UndoRestoreColor();
         }
@@ -700,7 +700,7 @@ namespace ColorCab
             EditColorSave();
         }
 
-        private void drawingPanel3_Paint_1(object sender, PaintEventArgs e)
+        private void dpEC_Sample_Paint(object sender, PaintEventArgs e)
         {
             using (SolidBrush brush = new SolidBrush(schemeColor))
                 e.Graphics.FillRectangle(brush, new Rectangle(0, 0, 48, 48));

@@ -37,9 +37,9 @@ namespace ColorCab
     /// <summary>
     /// A value paired with its index, as GetIndexOfMax builds them.
     /// </summary>
-    class k<TValue, TIndex>
+    class ValueAndIndex<TValue, TIndex>
     {
-        public k(TValue value, TIndex index)
+        public ValueAndIndex(TValue value, TIndex index)
         {
             Value = value;
             Index = index;
@@ -430,8 +430,8 @@ namespace ColorCab
         /// </summary>
         private int GetIndexOfMax(int[] numbers)
         {
-            var res = numbers.Select((x, i) => new k<int, int>(x, i))
-                             .Aggregate(new k<int, int>(int.MinValue, -1),
+            var res = numbers.Select((x, i) => new ValueAndIndex<int, int>(x, i))
+                             .Aggregate(new ValueAndIndex<int, int>(int.MinValue, -1),
                                        (a, x) => (a.Index < 0 || x.Value > a.Value) ? x : a, 
                                         a => a.Index);
             return res;

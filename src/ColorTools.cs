@@ -451,12 +451,12 @@ namespace ColorCab
         /// </summary>
         public static Color MixColors(Color from, Color to, float percent)
         {
-            float num = 1f - percent;
+            float fromWeight = 1f - percent;
             return Color.FromArgb(
-                (int)((float)from.A * num + (float)to.A * percent),
-                (int)((float)from.R * num + (float)to.R * percent),
-                (int)((float)from.G * num + (float)to.G * percent),
-                (int)((float)from.B * num + (float)to.B * percent)
+                (int)((float)from.A * fromWeight + (float)to.A * percent),
+                (int)((float)from.R * fromWeight + (float)to.R * percent),
+                (int)((float)from.G * fromWeight + (float)to.G * percent),
+                (int)((float)from.B * fromWeight + (float)to.B * percent)
             );
         }
     }
