@@ -643,16 +643,16 @@ public partial class ColorCabMainForm : Form
             pos = dtSchemes.Rows.IndexOf(row);
 
             dgSchemeList.Rows[pos].Selected = true;
-            // Cells[1] is used because setting CurrentCell scrolls the row into view.
-            dgSchemeList.CurrentCell = dgSchemeList.Rows[pos].Cells[1];
+            // The name cell is used because setting CurrentCell scrolls the row into view.
+            dgSchemeList.CurrentCell = dgSchemeList.Rows[pos].Cells[(int)SchemeGridColumns.Name];
             crtSchemeId = rowId;
         }
     }
 
     private void ShowColorLibraryTab()
     {
-        tabControlMain.SelectedIndex = 3;
-        tabSchemes.SelectedIndex = 0;
+        tabControlMain.SelectedIndex = (int)tabPages.tabSchemes;
+        tabSchemes.SelectedIndex = (int)tabEClickPanels.SchemeColors;
         // allow use of this tab
         dgSchemeList.Enabled = true;
         label34.Visible = true;
@@ -689,7 +689,7 @@ public partial class ColorCabMainForm : Form
         dgSchemeList.Enabled = false;
         // show scheme info panel
 
-        tabSchemes.SelectedIndex = 2;
+        tabSchemes.SelectedIndex = (int)tabEClickPanels.SchemeInfo;
         txtSchemeName.Text = crtSchemeName;
         txtSchemeDescription.Text = crtSchemeDescription;
         // hide unneeded controls
@@ -716,7 +716,7 @@ public partial class ColorCabMainForm : Form
         dgSchemeList.Enabled = true;
 
         // hide scheme info panel
-        tabSchemes.SelectedIndex = 0;
+        tabSchemes.SelectedIndex = (int)tabEClickPanels.SchemeColors;
     }
 
     private void EditScheme_Save()
@@ -736,7 +736,7 @@ public partial class ColorCabMainForm : Form
         if ((savedRow >= 0) && (savedRow < dgSchemeList.Rows.Count))
         {
             dgSchemeList.Rows[savedRow].Selected = true;
-            dgSchemeList.CurrentCell = dgSchemeList.Rows[savedRow].Cells[1];
+            dgSchemeList.CurrentCell = dgSchemeList.Rows[savedRow].Cells[(int)SchemeGridColumns.Name];
         }
 
         // Cancel is reused only to restore the list and the hidden labels after saving.
@@ -749,7 +749,7 @@ public partial class ColorCabMainForm : Form
         if ((lastRow >= 0) && (lastRow < dgSchemeList.Rows.Count))
         {
             dgSchemeList.Rows[lastRow].Selected = true;
-            dgSchemeList.CurrentCell = dgSchemeList.Rows[lastRow].Cells[1];
+            dgSchemeList.CurrentCell = dgSchemeList.Rows[lastRow].Cells[(int)SchemeGridColumns.Name];
         }
 
         // The total only changes while no filter is active. The label then keeps showing the
@@ -856,7 +856,7 @@ public partial class ColorCabMainForm : Form
         // lock list of schemes
         dgSchemeList.Enabled = false;
         // show search panel
-        tabSchemes.SelectedIndex = 1;
+        tabSchemes.SelectedIndex = (int)tabEClickPanels.Search;
         txtSchemeSearchName.SelectAll();
         txtSchemeSearchName.Focus();
         // hide unneeded controls

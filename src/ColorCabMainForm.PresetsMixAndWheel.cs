@@ -131,7 +131,7 @@ namespace ColorCab
             MCMCol = e.X / (swatchSize2 + 1);
             // MCMRow and MCMCol stay in fields because the "select row / column and close" menu
             // items act on the last clicked cell, not on the event coordinates.
-            MCMRow = 0;
+            MCMRow = (int)ComputingPanels.MainMono;
             // MatchingColorsMatrix is indexed [row, column]. The row numbers used by the nine
             // panels must match the order in which the matrix rows are filled.
             Color cc = MatchingColorsMatrix[MCMRow, MCMCol];
@@ -153,7 +153,7 @@ namespace ColorCab
         private void dpVComplementary_MouseUp(object sender, MouseEventArgs e)
         {
             MCMCol = e.X / (swatchSize2 + 1);
-            MCMRow = 1;
+            MCMRow = (int)ComputingPanels.MainComplementary;
             Color cc = MatchingColorsMatrix[MCMRow, MCMCol];
             ContextMenuMatching3(dpVComplementary, e.X, e.Y, cc);
         }
@@ -161,7 +161,7 @@ namespace ColorCab
         private void dpVAnalogus1_MouseUp(object sender, MouseEventArgs e)
         {
             MCMCol = e.X / (swatchSize2 + 1);
-            MCMRow = 2;
+            MCMRow = (int)ComputingPanels.MainAnalogous1;
             Color cc = MatchingColorsMatrix[MCMRow, MCMCol];
             ContextMenuMatching3(dpVAnalogus1, e.X, e.Y, cc);
         }
@@ -169,7 +169,7 @@ namespace ColorCab
         private void dpVAnalogus2_MouseUp(object sender, MouseEventArgs e)
         {
             MCMCol = e.X / (swatchSize2 + 1);
-            MCMRow = 3;
+            MCMRow = (int)ComputingPanels.MainAnalogous2;
             Color cc = MatchingColorsMatrix[MCMRow, MCMCol];
             ContextMenuMatching3(dpVAnalogus2, e.X, e.Y, cc);
         }
@@ -177,7 +177,7 @@ namespace ColorCab
         private void dpVTriad1_MouseUp(object sender, MouseEventArgs e)
         {
             MCMCol = e.X / (swatchSize2 + 1);
-            MCMRow = 4;
+            MCMRow = (int)ComputingPanels.MainTriad1;
             Color cc = MatchingColorsMatrix[MCMRow, MCMCol];
             ContextMenuMatching3(dpVTriad1, e.X, e.Y, cc);
         }
@@ -185,7 +185,7 @@ namespace ColorCab
         private void dpVTriad2_MouseUp(object sender, MouseEventArgs e)
         {
             MCMCol = e.X / (swatchSize2 + 1);
-            MCMRow = 5;
+            MCMRow = (int)ComputingPanels.MainTriad2;
             Color cc = MatchingColorsMatrix[MCMRow, MCMCol];
             ContextMenuMatching3(dpVTriad2, e.X, e.Y, cc);
         }
@@ -193,7 +193,7 @@ namespace ColorCab
         private void dpVTetrad1_MouseUp(object sender, MouseEventArgs e)
         {
             MCMCol = e.X / (swatchSize2 + 1);
-            MCMRow = 6;
+            MCMRow = (int)ComputingPanels.MainTetrad1;
             Color cc = MatchingColorsMatrix[MCMRow, MCMCol];
             ContextMenuMatching3(dpVTetrad1, e.X, e.Y, cc);
         }
@@ -201,7 +201,7 @@ namespace ColorCab
         private void dpVTetrad2_MouseUp(object sender, MouseEventArgs e)
         {
             MCMCol = e.X / (swatchSize2 + 1);
-            MCMRow = 7;
+            MCMRow = (int)ComputingPanels.MainTetrad2;
             Color cc = MatchingColorsMatrix[MCMRow, MCMCol];
             ContextMenuMatching3(dpVTetrad2, e.X, e.Y, cc);
         }
@@ -209,7 +209,7 @@ namespace ColorCab
         private void dpVTetrad3_MouseUp(object sender, MouseEventArgs e)
         {
             MCMCol = e.X / (swatchSize2 + 1);
-            MCMRow = 8;
+            MCMRow = (int)ComputingPanels.MainTetrad3;
             Color cc = MatchingColorsMatrix[MCMRow, MCMCol];
             ContextMenuMatching3(dpVTetrad3, e.X, e.Y, cc);
         }
@@ -332,8 +332,7 @@ namespace ColorCab
 
         private void toolStripButton4_Click_1(object sender, EventArgs e)
         {
-            // Tab index 2 is the presets page, so this depends on the tab order in tabControlMain.
-            tabControlMain.SelectedIndex = 2;
+            tabControlMain.SelectedIndex = (int)tabPages.tabPresets;
             SelectPresetIndexes();
         }
 

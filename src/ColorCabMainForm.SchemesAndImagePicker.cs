@@ -59,9 +59,9 @@ namespace ColorCab
                 e.PaintParts &= ~DataGridViewPaintParts.Background;	// disables regular cell selection painting
 
 
-                // The highlight covers only the width of column 1, starting at x 0, not the whole
-                // row.
-                Rectangle rectangle = new Rectangle(0, e.RowBounds.Top, dgSchemeList.Columns[1].Width, e.RowBounds.Height);
+                // The highlight covers only the width of the name column, starting at x 0, not the
+                // whole row.
+                Rectangle rectangle = new Rectangle(0, e.RowBounds.Top, dgSchemeList.Columns[(int)SchemeGridColumns.Name].Width, e.RowBounds.Height);
                 // Fill with gradient
                 Brush headerBrush = new LinearGradientBrush(rectangle,
                     ColorTranslator.FromHtml(crtSettings.SelectedColorSet.SelectionBarGradientStart),
@@ -85,16 +85,16 @@ namespace ColorCab
 
         private void dgSchemeList_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            // Grid columns are positional. Cells 0, 1, 2 and 4 to 6 are the id, name, description
-            // and the three descriptors. Changing the column order breaks every read here.
-            crtSchemeId = Convert.ToInt32(dgSchemeList.Rows[e.RowIndex].Cells[0].Value);
+            // Grid columns are positional, in the order of SchemeGridColumns. Changing the column
+            // order breaks every read here.
+            crtSchemeId = Convert.ToInt32(dgSchemeList.Rows[e.RowIndex].Cells[(int)SchemeGridColumns.Id].Value);
 
-            crtSchemeName = dgSchemeList.Rows[e.RowIndex].Cells[1].Value.ToString();
-            crtSchemeDescription = dgSchemeList.Rows[e.RowIndex].Cells[2].Value.ToString();
+            crtSchemeName = dgSchemeList.Rows[e.RowIndex].Cells[(int)SchemeGridColumns.Name].Value.ToString();
+            crtSchemeDescription = dgSchemeList.Rows[e.RowIndex].Cells[(int)SchemeGridColumns.Description].Value.ToString();
 
-            crtSchemeHueDescriptor = Convert.ToInt32(dgSchemeList.Rows[e.RowIndex].Cells[4].Value);
-            crtSchemeSatDescriptor = Convert.ToInt32(dgSchemeList.Rows[e.RowIndex].Cells[5].Value);
-            crtSchemeBriDescriptor = Convert.ToInt32(dgSchemeList.Rows[e.RowIndex].Cells[6].Value);
+            crtSchemeHueDescriptor = Convert.ToInt32(dgSchemeList.Rows[e.RowIndex].Cells[(int)SchemeGridColumns.HueDescriptor].Value);
+            crtSchemeSatDescriptor = Convert.ToInt32(dgSchemeList.Rows[e.RowIndex].Cells[(int)SchemeGridColumns.SatDescriptor].Value);
+            crtSchemeBriDescriptor = Convert.ToInt32(dgSchemeList.Rows[e.RowIndex].Cells[(int)SchemeGridColumns.BriDescriptor].Value);
 
             // Remembers the row index so the same scheme row can be selected again later.
             crtSettings.ColorLibrarySelectedSchemeGridRow = e.RowIndex;
@@ -231,7 +231,7 @@ namespace ColorCab
             if (hit.Type == DataGridViewHitTestType.Cell)
             {
                 dgSchemeList.Rows[e.RowIndex].Selected = true;
-                dgSchemeList.Rows[e.RowIndex].Cells[1].Selected = true;
+                dgSchemeList.Rows[e.RowIndex].Cells[(int)SchemeGridColumns.Name].Selected = true;
             }
         }
 
@@ -835,11 +835,10 @@ namespace ColorCab
 
         private void preferencesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Stores the current tab so the preferences tab (index 6) can return to it when
-            // closed.
+            // Stores the current tab so the preferences tab can return to it when closed.
             tabIndexBeforeCover = tabControlMain.SelectedIndex;
             SetPreferencesOnUI();
-            tabControlMain.SelectedIndex = 6;
+            tabControlMain.SelectedIndex = (int)tabPages.tabInfo;
         }
 
         private void label56_Click(object sender, EventArgs e)

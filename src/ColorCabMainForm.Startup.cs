@@ -202,10 +202,10 @@ namespace ColorCab
 					if (this.crtSettings.LastTab > 0 && this.crtSettings.LastTab < this.tabControlMain.TabCount)
 						this.tabControlMain.SelectedIndex = crtSettings.LastTab;
 					else
-						this.tabControlMain.SelectedIndex = 0;
+						this.tabControlMain.SelectedIndex = (int)tabPages.tabPicker;
 				}
 				else
-					this.tabControlMain.SelectedIndex = 0;
+					this.tabControlMain.SelectedIndex = (int)tabPages.tabPicker;
 			}
 			else
 			{

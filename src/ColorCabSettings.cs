@@ -25,7 +25,7 @@ namespace ColorCab
         string defaultConfigFile = Path.Combine(Application.StartupPath, "ColorCabSettings.xml");
         private AppColors pAppColorSet;
         private string _versionNumber = "1.0.1";
-        private int _versionId = 2;
+        private const int _versionId = 2;
         #endregion
 
         #region Methods
@@ -69,8 +69,7 @@ namespace ColorCab
         /// <returns></returns>
         public static int GetColorCabVersionId()
         {
-            // Hard-coded, so it must be kept equal to _versionId by hand.
-            return 2;
+            return _versionId;
         }
 
         #region XML
