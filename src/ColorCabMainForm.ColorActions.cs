@@ -1,11 +1,8 @@
 using System;
 using System.Data;
-using System.Data.SQLite;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
 using System.Linq;
-using System.Runtime.InteropServices; // DLL support
 using System.Windows.Forms;
 
 namespace ColorCab
@@ -27,9 +24,9 @@ public partial class ColorCabMainForm : Form
             tmpColor = ColorTranslator.FromHtml(txtHex.Text);
 
             pSelectedColor = tmpColor;
-            nuR.Value = (Decimal)tmpColor.R;
-            nuG.Value = (Decimal)tmpColor.G;
-            nuB.Value = (Decimal)tmpColor.B;
+            nuR.Value = tmpColor.R;
+            nuG.Value = tmpColor.G;
+            nuB.Value = tmpColor.B;
             ColorTools.ColorToHSV(tmpColor, out H, out S, out BRIGHTNESS);
             nuHUE.Value = (decimal)H;
             // ColorToHSV returns saturation and brightness from 0 to 1, while these boxes hold
@@ -152,9 +149,9 @@ public partial class ColorCabMainForm : Form
         UndoSaveColor();
         pSelectedColor = contextM1CrtColor;
 
-        nuR.Value = (Decimal)pSelectedColor.R;
-        nuG.Value = (Decimal)pSelectedColor.G;
-        nuB.Value = (Decimal)pSelectedColor.B;
+        nuR.Value = pSelectedColor.R;
+        nuG.Value = pSelectedColor.G;
+        nuB.Value = pSelectedColor.B;
         RGBChangeDirect();
         RefreshAfterBaseColorChanged();
     }
@@ -164,9 +161,9 @@ public partial class ColorCabMainForm : Form
         UndoSaveColor();
         pSelectedColor = contextM2CrtColor;
 
-        nuR.Value = (Decimal)pSelectedColor.R;
-        nuG.Value = (Decimal)pSelectedColor.G;
-        nuB.Value = (Decimal)pSelectedColor.B;
+        nuR.Value = pSelectedColor.R;
+        nuG.Value = pSelectedColor.G;
+        nuB.Value = pSelectedColor.B;
         RGBChangeDirect();
         RefreshAfterBaseColorChanged();
     }
@@ -176,9 +173,9 @@ public partial class ColorCabMainForm : Form
         UndoSaveColor();
         pSelectedColor = contextM3CrtColor;
 
-        nuR.Value = (Decimal)pSelectedColor.R;
-        nuG.Value = (Decimal)pSelectedColor.G;
-        nuB.Value = (Decimal)pSelectedColor.B;
+        nuR.Value = pSelectedColor.R;
+        nuG.Value = pSelectedColor.G;
+        nuB.Value = pSelectedColor.B;
         RGBChangeDirect();
         RefreshAfterBaseColorChanged();
     }
@@ -226,9 +223,9 @@ public partial class ColorCabMainForm : Form
     {
         UndoSaveColor();
         pSelectedColor = pickedColor;
-        nuR.Value = (Decimal)pSelectedColor.R;
-        nuG.Value = (Decimal)pSelectedColor.G;
-        nuB.Value = (Decimal)pSelectedColor.B;
+        nuR.Value = pSelectedColor.R;
+        nuG.Value = pSelectedColor.G;
+        nuB.Value = pSelectedColor.B;
 
         RGBChangeDirect();
     }
@@ -444,9 +441,9 @@ public partial class ColorCabMainForm : Form
         {
             pSelectedColor = undoColor;
 
-            nuR.Value = (Decimal)pSelectedColor.R;
-            nuG.Value = (Decimal)pSelectedColor.G;
-            nuB.Value = (Decimal)pSelectedColor.B;
+            nuR.Value = pSelectedColor.R;
+            nuG.Value = pSelectedColor.G;
+            nuB.Value = pSelectedColor.B;
             RGBChangeDirect();
             RefreshAfterBaseColorChanged();
             // After one restore undo is turned off until the next save.
@@ -463,9 +460,9 @@ public partial class ColorCabMainForm : Form
     {
         UndoSaveColor();
         pSelectedColor = contextPresetsColor;
-        nuR.Value = (Decimal)pSelectedColor.R;
-        nuG.Value = (Decimal)pSelectedColor.G;
-        nuB.Value = (Decimal)pSelectedColor.B;
+        nuR.Value = pSelectedColor.R;
+        nuG.Value = pSelectedColor.G;
+        nuB.Value = pSelectedColor.B;
         RGBChangeDirect();
     }
 
@@ -473,9 +470,9 @@ public partial class ColorCabMainForm : Form
     {
         UndoSaveColor();
         pSelectedColor = MixSampleColor;
-        nuR.Value = (Decimal)pSelectedColor.R;
-        nuG.Value = (Decimal)pSelectedColor.G;
-        nuB.Value = (Decimal)pSelectedColor.B;
+        nuR.Value = pSelectedColor.R;
+        nuG.Value = pSelectedColor.G;
+        nuB.Value = pSelectedColor.B;
         RGBChangeDirect();
     }
 
@@ -483,9 +480,9 @@ public partial class ColorCabMainForm : Form
     {
         UndoSaveColor();
         pSelectedColor = wheelResultColor;
-        nuR.Value = (Decimal)pSelectedColor.R;
-        nuG.Value = (Decimal)pSelectedColor.G;
-        nuB.Value = (Decimal)pSelectedColor.B;
+        nuR.Value = pSelectedColor.R;
+        nuG.Value = pSelectedColor.G;
+        nuB.Value = pSelectedColor.B;
         RGBChangeDirect();
     }
 
@@ -539,9 +536,9 @@ public partial class ColorCabMainForm : Form
         UndoSaveColor();
         pSelectedColor = mixResultColor;
 
-        nuR.Value = (Decimal)pSelectedColor.R;
-        nuG.Value = (Decimal)pSelectedColor.G;
-        nuB.Value = (Decimal)pSelectedColor.B;
+        nuR.Value = pSelectedColor.R;
+        nuG.Value = pSelectedColor.G;
+        nuB.Value = pSelectedColor.B;
         RGBChangeDirect();
     }
 
@@ -563,13 +560,7 @@ public partial class ColorCabMainForm : Form
     private bool Inside(int x, int y, int x1, int y1, int x2, int y2)
     {
         //boundaries inclusive
-        bool result = false;
-        // Both edges count as inside.
-        if (x >= x1 && y >= y1 && x <= x2 && y <= y2)
-        {
-            result = true;
-        }
-        return result;
+        return x >= x1 && y >= y1 && x <= x2 && y <= y2;
     }
 
     private void SetMixForeground(Color c)
@@ -610,18 +601,17 @@ public partial class ColorCabMainForm : Form
 
     private void SetValuesToFieldsFromSettings()
     {
-        nuWheelHueVar.Value = (Decimal)crtSettings.ColorWheelHueVariation;
-        nuWheelSat.Value = (Decimal)crtSettings.ColorWheelSaturation;
-        nuWheelBri.Value = (Decimal)crtSettings.ColorWheelBrightness;
-        nuWheelShadeMix.Value = (Decimal)crtSettings.ColorWheelShadeMix;
-        nuWheelTintMix.Value = (Decimal)crtSettings.ColorWheelTintMix;
+        nuWheelHueVar.Value = crtSettings.ColorWheelHueVariation;
+        nuWheelSat.Value = crtSettings.ColorWheelSaturation;
+        nuWheelBri.Value = crtSettings.ColorWheelBrightness;
+        nuWheelShadeMix.Value = crtSettings.ColorWheelShadeMix;
+        nuWheelTintMix.Value = crtSettings.ColorWheelTintMix;
     }
 
     private void NewScheme()
     {
-        int rowId;
         // An empty name and description are stored. The label shows "(new scheme)" instead.
-        rowId = crtLibrary.CreateScheme("", "");
+        int rowId = crtLibrary.CreateScheme("", "");
 
         if (rowId > 0)
         {
@@ -638,9 +628,7 @@ public partial class ColorCabMainForm : Form
             //scroll to new scheme
             var rows = dtSchemes.AsEnumerable().Where(c => (c.Field<Int64>("id") == rowId));
 
-            int pos = 0;
-            var row = rows.First();
-            pos = dtSchemes.Rows.IndexOf(row);
+            int pos = dtSchemes.Rows.IndexOf(rows.First());
 
             dgSchemeList.Rows[pos].Selected = true;
             // The name cell is used because setting CurrentCell scrolls the row into view.
@@ -766,9 +754,9 @@ public partial class ColorCabMainForm : Form
     {
         UndoSaveColor();
         pSelectedColor = schemeColor;
-        nuR.Value = (Decimal)pSelectedColor.R;
-        nuG.Value = (Decimal)pSelectedColor.G;
-        nuB.Value = (Decimal)pSelectedColor.B;
+        nuR.Value = pSelectedColor.R;
+        nuG.Value = pSelectedColor.G;
+        nuB.Value = pSelectedColor.B;
         RGBChangeDirect();
         RefreshAfterBaseColorChanged();
     }

@@ -3921,7 +3921,7 @@ namespace ColorCab
 
             InitPresetList();
 
-            nuMixTransparency.Value = (decimal)crtSettings.MixAlpha;
+            nuMixTransparency.Value = crtSettings.MixAlpha;
 
             txtHex.Text = ColorTranslator.ToHtml(pSelectedColor);
 
@@ -3950,9 +3950,9 @@ namespace ColorCab
            
             if (HSBStartupColor == false)
             {
-                nuR.Value = (decimal)pSelectedColor.R;
-                nuG.Value = (decimal)pSelectedColor.G;
-                nuB.Value = (decimal)pSelectedColor.B;
+                nuR.Value = pSelectedColor.R;
+                nuG.Value = pSelectedColor.G;
+                nuB.Value = pSelectedColor.B;
 
                 RGBChangeDirect();
             }
@@ -4132,9 +4132,9 @@ namespace ColorCab
 
         private void RGBAndHexChangeFromOutside()
         {
-            nuR.Value = (decimal)pSelectedColor.R;
-            nuG.Value = (decimal)pSelectedColor.G;
-            nuB.Value = (decimal)pSelectedColor.B;
+            nuR.Value = pSelectedColor.R;
+            nuG.Value = pSelectedColor.G;
+            nuB.Value = pSelectedColor.B;
             txtHex.Text = ColorTranslator.ToHtml(pSelectedColor);
         }
 

@@ -260,9 +260,7 @@ namespace ColorCab {
             XmlDataDocument xmldoc = new XmlDataDocument();
             xmldoc.DataSet.ReadXml(sR);
 
-            dsPresets = new DataSet();
-            // The DataSet from the XML document replaces the one just created; the grid binds to
-            // the "color" table that the XML files must contain.
+            // The grid binds to the "color" table that the XML files must contain.
             dsPresets = xmldoc.DataSet;
             dgPresets.DataSource = dsPresets.DefaultViewManager;
             dgPresets.DataMember = "color";
@@ -455,7 +453,7 @@ namespace ColorCab {
             crtSettings.ImagePickerLastFolder = ImagePickerTools.SelectedImageFolder();
             SaveSettings();
 
-            if (dsPresets != (DataSet)null) {
+            if (dsPresets != null) {
                 dsPresets.Dispose();
             }
             // The library connection is closed last, after the settings are saved.

@@ -1,8 +1,5 @@
 using System;
 using System.Drawing;
-using System.IO.Ports;
-using System.Drawing.Text;
-using System.Data.SQLite;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
@@ -356,8 +353,8 @@ namespace ColorCab
             {
                 e.PaintParts &= ~DataGridViewPaintParts.Background;
                 // The bar starts at x 49, leaving the first 48 pixels for the colour swatch that
-                // is painted over the row at line 337.
-                Rectangle r = new Rectangle(49, e.RowBounds.Top, (300), e.RowBounds.Height);
+                // is painted after it.
+                Rectangle r = new Rectangle(49, e.RowBounds.Top, 300, e.RowBounds.Height);
 
                 using (Brush sb = new LinearGradientBrush(r,
                      ColorTranslator.FromHtml(crtSettings.SelectedColorSet.SelectionBarGradientStart),

@@ -2,11 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.ComponentModel.Design;
-using System.Drawing.Design;
-using System.Data.SQLite;
 using System.Drawing.Drawing2D;
-using ColorCab;
 
 namespace ColorCab
 {
@@ -62,21 +58,14 @@ namespace ColorCab
                 // The highlight covers only the width of the name column, starting at x 0, not the
                 // whole row.
                 Rectangle rectangle = new Rectangle(0, e.RowBounds.Top, dgSchemeList.Columns[(int)SchemeGridColumns.Name].Width, e.RowBounds.Height);
-                // Fill with gradient
-                Brush headerBrush = new LinearGradientBrush(rectangle,
+                // Fill with gradient. The brush is disposed even when the fill fails, because
+                // paint runs often.
+                using (Brush headerBrush = new LinearGradientBrush(rectangle,
                     ColorTranslator.FromHtml(crtSettings.SelectedColorSet.SelectionBarGradientStart),
                     ColorTranslator.FromHtml(crtSettings.SelectedColorSet.SelectionBarGradientEnd),
-                    LinearGradientMode.Vertical);
-                // The brush is disposed in finally so a failed fill still releases the GDI+ brush.
-                // Paint runs often.
-                try
+                    LinearGradientMode.Vertical))
                 {
                     e.Graphics.FillRectangle(headerBrush, rectangle);
-                }
-                finally
-                {
-                    if (headerBrush != null)
-                        ((IDisposable)headerBrush).Dispose();
                 }
             }
 
@@ -115,7 +104,7 @@ namespace ColorCab
         {
             e.PaintParts &= ~DataGridViewPaintParts.Focus;		// disable focus rectangle 
 
-            System.Drawing.Color c;
+            Color c;
             int red;
             int green;
             int blue;
@@ -138,21 +127,15 @@ namespace ColorCab
                 // swatch drawn next. One pixel stays as a gap.
                 Rectangle rectangle = new Rectangle(49, e.RowBounds.Top, 300, e.RowBounds.Height);
                 // Fill with gradient
-                Brush sRectBrush = new LinearGradientBrush(rectangle,
+                using (Brush sRectBrush = new LinearGradientBrush(rectangle,
                     ColorTranslator.FromHtml(crtSettings.SelectedColorSet.SelectionBarGradientStart),
                     ColorTranslator.FromHtml(crtSettings.SelectedColorSet.SelectionBarGradientEnd),
-                    LinearGradientMode.Vertical);
-                try
+                    LinearGradientMode.Vertical))
                 {
                     e.Graphics.FillRectangle(sRectBrush, rectangle);
                     // Fill color
                     using (SolidBrush brush = new SolidBrush(c))
                         e.Graphics.FillRectangle(brush, 0, e.RowBounds.Top, 48, e.RowBounds.Height);
-                }
-                finally
-                {
-                    if (sRectBrush != null)
-                        ((IDisposable)sRectBrush).Dispose();
                 }
 
             }

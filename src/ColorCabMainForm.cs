@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 
 namespace ColorCab
 {

@@ -1,12 +1,9 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Xml;
-using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
 using System.Drawing;
-using ColorCab.Properties;
 
 namespace ColorCab
 {
@@ -383,7 +380,6 @@ namespace ColorCab
                 // file.
                 nodelist = doc.DocumentElement.SelectNodes("/ColorCab/AppColors");
                 System.Type type = this.pAppColorSet.GetType();
-                System.Reflection.PropertyInfo[] properties = type.GetProperties();
 
                 string colorvalue;
                 // Comments are skipped because they have no Attributes. Any other non-element
@@ -500,7 +496,6 @@ namespace ColorCab
                 // colors
                 nodelist = doc.DocumentElement.SelectNodes("/ColorCab/AppColors");
                 System.Type type = this.pAppColorSet.GetType();
-                System.Reflection.PropertyInfo[] properties = type.GetProperties();
 
                 foreach (XmlNode node in nodelist[0].ChildNodes)
                 {

@@ -398,13 +398,8 @@ namespace ColorCab
         {
             var dtrows = dt.AsEnumerable();
             var row = dtrows.Where(c => c.Field<long>("id")== id);
-           
-            int currentRowIndex=0;
-            var myRow = row.FirstOrDefault();
 
-            currentRowIndex = dt.Rows.IndexOf(myRow);
-
-            return currentRowIndex;
+            return dt.Rows.IndexOf(row.FirstOrDefault());
         }
 
         /// <summary>
@@ -430,11 +425,10 @@ namespace ColorCab
         /// </summary>
         private int GetIndexOfMax(int[] numbers)
         {
-            var res = numbers.Select((x, i) => new ValueAndIndex<int, int>(x, i))
+            return numbers.Select((x, i) => new ValueAndIndex<int, int>(x, i))
                              .Aggregate(new ValueAndIndex<int, int>(int.MinValue, -1),
                                        (a, x) => (a.Index < 0 || x.Value > a.Value) ? x : a, 
                                         a => a.Index);
-            return res;
         }
 
         /// <summary>

@@ -1,9 +1,6 @@
 using System;
-using System.Linq;
 using System.Drawing;
-using System.Windows;
 using System.Windows.Forms;
-using System.Drawing.Imaging;
 using System.Text.RegularExpressions;
 
 namespace ColorCab
@@ -125,7 +122,7 @@ namespace ColorCab
             // Integer division, at least 1: a canvas shorter than 200 px gets strips 1 px tall.
             // Each row is hStep tall at y=size, so taller canvases draw overlapping strips.
             int hStep = Math.Max(1, h / 100);
-            double vStep = Convert.ToDouble(1) / h;
+            double vStep = 1d / h;
             double value = 1d;
             // Value drops from 1 toward 0 top to bottom. Each row runs from grey (saturation 0) at
             // the left to full saturation at the right.
@@ -453,10 +450,10 @@ namespace ColorCab
         {
             float fromWeight = 1f - percent;
             return Color.FromArgb(
-                (int)((float)from.A * fromWeight + (float)to.A * percent),
-                (int)((float)from.R * fromWeight + (float)to.R * percent),
-                (int)((float)from.G * fromWeight + (float)to.G * percent),
-                (int)((float)from.B * fromWeight + (float)to.B * percent)
+                (int)(from.A * fromWeight + to.A * percent),
+                (int)(from.R * fromWeight + to.R * percent),
+                (int)(from.G * fromWeight + to.G * percent),
+                (int)(from.B * fromWeight + to.B * percent)
             );
         }
     }
