@@ -8,9 +8,9 @@ using Xunit;
 namespace ColorCab.Tests
 {
     /// <summary>
-    /// One test a job of the program, each through the real form and its own wiring.
+    /// One test for each feature of the program, each through the real form and its own wiring.
     /// </summary>
-    public class JobTests : FormTestBase
+    public class FeatureTests : FormTestBase
     {
         private ColorCabMainForm OpenWith(Color start)
         {
