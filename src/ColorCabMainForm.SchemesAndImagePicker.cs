@@ -514,7 +514,7 @@ namespace ColorCab
             {
                 // The image is drawn at its own size from the origin, so the coordinates passed to
                 // GetColor on mouse down line up with bitmap pixels.
-                e.Graphics.DrawImage(ImagePickerTools.TheBitmap(), new Rectangle(0, 0, ImagePickerTools.BitmapSize().Width, ImagePickerTools.BitmapSize().Height)); ;
+                e.Graphics.DrawImage(ImagePickerTools.TheBitmap(), new Rectangle(0, 0, ImagePickerTools.BitmapSize().Width, ImagePickerTools.BitmapSize().Height));
             }
         }
 
